@@ -1,0 +1,5 @@
+namespace Ralvibex.Tools.Core.Broadcasting.Messages;
+
+public record SessionInfo(string SessionType, string Phase)
+{
+}

@@ -1,0 +1,11 @@
+namespace Ralvibex.Tools.Core.Enums;
+
+public enum LocationOnVehicle
+{
+    Front,
+    Rear,
+    FrontLeft,
+    RearLeft,
+    FrontRight,
+    RearRight
+}

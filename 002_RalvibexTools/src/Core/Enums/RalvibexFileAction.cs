@@ -1,0 +1,8 @@
+namespace Ralvibex.Tools.Core.Enums;
+
+internal enum RalvibexFileAction
+{
+    Changed,
+    Created,
+    Deleted
+}

@@ -1,0 +1,11 @@
+namespace Ralvibex.Tools.Core.Enums;
+
+internal enum RalvibexFileType
+{
+    NotSupported,
+    Car,
+    Driver,
+    Livery,
+    Result,
+    Setup
+}

@@ -1,0 +1,11 @@
+namespace Ralvibex.Tools.Core.Enums;
+
+public enum RalvibexSetupSection
+{
+    Tyres = 0,
+    Electronics,
+    FuelAndStrategy,
+    MechanicalGrip,
+    Dampers,
+    Aero
+}

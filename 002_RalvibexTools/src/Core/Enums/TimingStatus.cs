@@ -1,0 +1,9 @@
+namespace Ralvibex.Tools.Core.Enums;
+
+public enum TimingStatus
+{
+    None,
+    BestInSession,
+    PersonalBestInSession,
+    PersonalBestAllTime
+}

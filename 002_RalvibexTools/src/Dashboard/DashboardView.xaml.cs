@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Ralvibex.Tools.Dashboard;
+
+public partial class DashboardView : UserControl
+{
+	public DashboardView()
+	{
+		InitializeComponent();
+	}
+}

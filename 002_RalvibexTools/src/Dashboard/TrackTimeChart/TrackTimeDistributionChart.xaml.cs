@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Ralvibex.Tools.Dashboard.TrackTimeChart;
+
+public partial class TrackTimeDistributionChart : UserControl
+{
+	public TrackTimeDistributionChart()
+	{
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,112 @@
+using Ralvibex.Tools.Database.Entities;
+using Microsoft.EntityFrameworkCore;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Ralvibex.Tools.Database
+{
+    public static class TrackGuideRepository
+    {
+        public static TrackGuide AddTrackGuide(int trackId, int carId)
+        {
+            DatabaseLogWriter.LogDbOperation("AddTrackGuide");
+
+            var item = new TrackGuide()
+            {
+                TrackId = trackId,
+                CarId = carId
+            };
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackGuides.Add(item);
+            db.SaveChanges();
+
+            return item;
+        }
+
+        public static void AddTrackGuideCorners(int trackGuideId, List<TrackMarker> trackMarkers)
+        {
+            DatabaseLogWriter.LogDbOperation("AddTrackGuideCorners");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            foreach (var trackMarker in trackMarkers)
+            {
+                db.TrackGuideCorners.Add(new TrackGuideCorner()
+                {
+                    DisplayName = trackMarker.Label + " - " + trackMarker.Name,
+                    TrackGuideId = trackGuideId,
+                    TrackMarkerId = trackMarker.Id
+                });
+            }
+
+            db.SaveChanges();
+        }
+
+        public static void AddTrackGuidCorner(TrackGuideCorner trackGuideCorner)
+        {
+            DatabaseLogWriter.LogDbOperation("AddTrackGuidCorner");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackGuideCorners.Add(trackGuideCorner);
+            db.SaveChanges();
+        }
+
+        public static void AddTrackMarker(TrackMarker trackMarker)
+        {
+            DatabaseLogWriter.LogDbOperation("AddTrackMarker");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackMarkers.Add(trackMarker);
+            db.SaveChanges();
+        }
+
+        public static void DeleteTrackMarker(TrackMarker trackMarker)
+        {
+            DatabaseLogWriter.LogDbOperation("DeleteTrackMarker");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackMarkers.Remove(trackMarker);
+            db.SaveChanges();
+        }
+
+        public static TrackGuide GetTrackGuide(int trackId, int carId)
+        {
+            DatabaseLogWriter.LogDbOperation("GetTrackGuide");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+
+            return db.TrackGuides
+                .Include(e => e.Corners)
+                .FirstOrDefault(e => e.TrackId == trackId && e.CarId == carId);
+        }
+
+        public static List<TrackMarker> GetTrackMarkers(int trackId)
+        {
+            DatabaseLogWriter.LogDbOperation("GetTrackMarkers");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+
+            return db.TrackMarkers
+                .Where(e => e.TrackId == trackId)
+                .ToList();
+        }
+
+        public static void UpdateTrackGuideCorner(TrackGuideCorner trackGuideCorner)
+        {
+            DatabaseLogWriter.LogDbOperation("UpdateTrackGuideCorner");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackGuideCorners.Update(trackGuideCorner);
+            db.SaveChanges();
+        }
+
+        public static void UpdateTrackMarker(TrackMarker trackMarker)
+        {
+            DatabaseLogWriter.LogDbOperation("UpdateTrackMarker");
+
+            var db = RalvibexToolsDbContext.CreateContext();
+            db.TrackMarkers.Update(trackMarker);
+            db.SaveChanges();
+        }
+    }
+}

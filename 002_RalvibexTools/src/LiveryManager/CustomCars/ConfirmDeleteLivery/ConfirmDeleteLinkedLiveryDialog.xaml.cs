@@ -1,0 +1,11 @@
+using DevExpress.Xpf.Core;
+
+namespace Ralvibex.Tools.LiveryManager.CustomCars.ConfirmDeleteLivery;
+
+public partial class ConfirmDeleteLinkedLiveryDialog : ThemedWindow
+{
+ public ConfirmDeleteLinkedLiveryDialog()
+ {
+  InitializeComponent();
+ }
+}

@@ -1,0 +1,9 @@
+namespace Ralvibex.Tools.LogViewer;
+
+internal enum LogType
+{
+    Application,
+    Broadcast,
+    Telemetry,
+    Database
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+// ReSharper disable InconsistentNaming
+
+namespace Ralvibex.Tools.Migrations;
+
+/// <inheritdoc />
+public partial class AddFlagsColumnToSessionLap : Migration
+{
+}

@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+#nullable enable
+
+namespace Ralvibex.Tools.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddTelemtryEntities : Migration
+    {
+    }
+}

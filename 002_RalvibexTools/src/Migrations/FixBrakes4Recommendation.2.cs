@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Ralvibex.Tools.Migrations
+{
+    /// <inheritdoc />
+    public partial class FixBrakes4Recommendation : Migration
+    {
+    }
+}

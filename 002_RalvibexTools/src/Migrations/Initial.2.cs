@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Ralvibex.Tools.Migrations
+{
+    public partial class Initial : Migration
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Ralvibex.Tools.Migrations
+{
+    public partial class Initial : Migration
+    {
+    }
+}

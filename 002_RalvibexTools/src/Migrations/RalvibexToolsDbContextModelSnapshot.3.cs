@@ -1,0 +1,5 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+#nullable disable
+namespace Ralvibex.Tools.Migrations;
+
+internal partial class RalvibexToolsDbContextModelSnapshot : ModelSnapshot { }

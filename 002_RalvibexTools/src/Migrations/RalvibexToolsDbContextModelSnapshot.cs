@@ -1,0 +1,17 @@
+using Ralvibex.Tools.Database;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+namespace Ralvibex.Tools.Migrations
+{
+    [DbContext(typeof(RalvibexToolsDbContext))]
+    partial class RalvibexToolsDbContextModelSnapshot : ModelSnapshot
+    {
+        protected override void BuildModel(ModelBuilder modelBuilder)
+        {
+#pragma warning disable 612, 618
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Ralvibex.Tools.Database;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Ralvibex.Tools.Migrations
+{
+    public partial class UpdateIncorrectData : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Ralvibex.Tools.RaceEngineer.Tyres;
+
+public partial class TyrePressureCalculator : UserControl
+{
+    public TyrePressureCalculator()
+    {
+        InitializeComponent();
+    }
+}

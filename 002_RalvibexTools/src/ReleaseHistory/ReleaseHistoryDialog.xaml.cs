@@ -1,0 +1,8 @@
+using DevExpress.Xpf.Core;
+
+namespace Ralvibex.Tools.ReleaseHistory;
+
+public partial class ReleaseHistoryDialog : ThemedWindow
+{
+    public ReleaseHistoryDialog() => InitializeComponent();
+}

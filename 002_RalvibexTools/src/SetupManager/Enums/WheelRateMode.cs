@@ -1,0 +1,8 @@
+namespace Ralvibex.Tools.SetupManager.Enums;
+
+internal enum WheelRateMode
+{
+    List,
+    Calculated,
+    Fixed
+}

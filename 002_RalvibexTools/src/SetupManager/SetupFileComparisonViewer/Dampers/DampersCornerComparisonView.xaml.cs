@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace Ralvibex.Tools.SetupManager.SetupFileComparisonViewer.Dampers;
+
+public partial class DampersCornerComparisonView : UserControl
+{
+    public DampersCornerComparisonView()
+    {
+        // Loads the XAML markup; named elements are null before this call.
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralvibex.Tools.YourDataDriven;
+
+public partial class TyrePressureCalculator
+{
+    public TyrePressureCalculator()
+    {
+        InitializeComponent();
+    }
+}

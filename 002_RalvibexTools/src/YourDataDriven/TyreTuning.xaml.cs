@@ -1,0 +1,20 @@
+using Ralvibex.Tools.Core.Base;
+using System.Diagnostics;
+using System.Windows.Navigation;
+
+namespace Ralvibex.Tools.YourDataDriven;
+
+public partial class TyreTuning
+{
+    public TyreTuning()
+    {
+        InitializeComponent();
+    }
+
+    private void HandleNavigate(object sender, RequestNavigateEventArgs eventArgs)
+    {
+        Process.Start(new ProcessStartInfo(eventArgs.Uri.AbsoluteUri) { UseShellExecute = true });
+
+        eventArgs.Handled = true;
+    }
+}
