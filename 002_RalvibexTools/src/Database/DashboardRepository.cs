@@ -123,9 +123,69 @@ namespace Ralvibex.Tools.Database
                 }).ToList();
         }
 
+        /// <summary>
+        /// The player's recorded laps of a car on a track, oldest first. Track and car are the ids of their tables.
+        /// </summary>
+        public static List<LapTimeProgressionModel> GetLapTimeProgressionChartData(int trackId, int carId, bool includeInvalidLaps)
+        {
+            DatabaseLogWriter.LogDbOperation(nameof(GetLapTimeProgressionChartData));
+            var db = RalvibexToolsDbContext.CreateContext();
+
+            var trackName = db.Tracks.Where(t => t.Id == trackId).Select(t => t.Name).FirstOrDefault();
+            var carName = db.Cars.Where(c => c.Id == carId).Select(c => c.Name).FirstOrDefault();
+
+            return db.TelemetryLaps
+                .Where(l => l.TrackName == trackName
+                    && l.CarName == carName
+                    && l.LapTimeMs > 0
+                    && (includeInvalidLaps || !l.IsInvalid))
+                .OrderBy(l => l.Timestamp)
+                .AsEnumerable()
+                .Select(l => new LapTimeProgressionModel
+                {
+                    Timestamp = l.Timestamp,
+                    LapTime = TimeSpan.FromMilliseconds(l.LapTimeMs)
+                }).ToList();
+        }
+
+        /// <summary>
+        /// One entry per track and car from the player's broadcast race sessions: the races, the laps, the best and the average lap.
+        /// </summary>
         public static List<RaceStatModel> GetRaceStats(List<string> playerIdentifiers)
         {
-            return null;
+            DatabaseLogWriter.LogDbOperation(nameof(GetRaceStats));
+            var db = RalvibexToolsDbContext.CreateContext();
+
+            if (!db.BroadcastLaps.Any()) { return Enumerable.Empty<RaceStatModel>().ToList(); }
+
+            return db.BroadcastSessions
+                .Join(db.BroadcastLaps,
+                    s => s.Id,
+                    l => l.SessionId,
+                    (s, l) => new
+                    {
+                        s,
+                        l
+                    })
+                .Where(h =>
+                    playerIdentifiers.Contains(h.l.DriverName)
+                    && h.s.SessionType == "Race"
+                    && h.l.Sector1TimeMs > 0
+                    && h.l.Sector2TimeMs > 0
+                    && h.l.Sector3TimeMs > 0)
+                .GroupBy(h => new { h.s.TrackName, h.l.CarName }, h => new { h.s, h.l })
+                .Select(g => new RaceStatModel
+                {
+                    TrackName = g.Key.TrackName,
+                    CarName = g.Key.CarName,
+                    Races = g.Select(x => x.s.Id).Distinct().Count(),
+                    Laps = g.Count(),
+                    BestLapTimeMs = g.Min(x => x.l.TimeMs),
+                    AverageLapTimeMs = g.Average(x => x.l.TimeMs),
+                })
+                .OrderBy(r => r.TrackName)
+                .ThenBy(r => r.CarName)
+                .ToList();
         }
     }
 }

@@ -1,6 +1,8 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Ralvibex.Tools.Database;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Sqlite.Metadata;
 
 #nullable disable
 
@@ -143,7 +145,7 @@ namespace Ralvibex.Tools.Migrations
 
             migrationBuilder.UpdateData("Tracks", "Id", 8, new[] { "Corners", "TrackLength" }, new object[] { 16, 4522.0 });
 
-            migrationBuilder.UpdateData("Tracks", "Id", 9, new[] { "Corners", "TrackLength" }, new object[] { 11, 33602.0 });
+            migrationBuilder.UpdateData("Tracks", "Id", 9, new[] { "Corners", "TrackLength" }, new object[] { 11, 3602.0 });
 
             migrationBuilder.UpdateData("Tracks", "Id", 10, new[] { "Corners", "TrackLength" }, new object[] { 16, 4226.0 });
 

@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Ralvibex.Tools.Migrations
 {
-    [DbContext(typeof(RalvibexToolsDbContext))]
-    [Migration("20230608145652_AddCountryCodeToTrack")]
     public partial class AddCountryCodeToTrack : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
@@ -100,7 +98,7 @@ namespace Ralvibex.Tools.Migrations
                 keyColumn: "Id",
                 keyValue: 12,
                 column: "CountryCode",
-                value: "AUT");
+                value: "AUS");
 
             migrationBuilder.UpdateData(
                 table: "Tracks",

@@ -14,5 +14,22 @@ namespace Ralvibex.Tools.Migrations
     [Migration("20240512043032_AddFordMustang")]
     public partial class AddFordMustang : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.InsertData(
+                table: "Cars",
+                columns: new[] { "Id", "Class", "FolderName", "IconName", "MaxFuel", "MaxRpm", "ModelId", "Name", "Year" },
+                values: new object[] { 54, "GT3", "ford_mustang_gt3", "Ford", 120, 7500, 36, "Ford Mustang GT3", 2024 });
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DeleteData(
+                table: "Cars",
+                keyColumn: "Id",
+                keyValue: 54);
+        }
     }
 }

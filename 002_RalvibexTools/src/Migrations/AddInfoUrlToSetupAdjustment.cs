@@ -9,6 +9,7 @@ namespace Ralvibex.Tools.Migrations
 {
     [DbContext(typeof(RalvibexToolsDbContext))]
     [Migration("20240408042459_AddInfoUrlToSetupAdjustment")]
+    /// <inheritdoc />
     public partial class AddInfoUrlToSetupAdjustment : Migration
     {
         /// <summary>

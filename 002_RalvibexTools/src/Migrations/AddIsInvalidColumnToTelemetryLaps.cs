@@ -18,33 +18,10 @@ namespace Ralvibex.Tools.Migrations
         {
             migrationBuilder.AddColumn<bool>(
                 name: "IsInvalid",
-                table: "telemetry_car_laps",
+                table: "TelemetryLaps",
                 type: "INTEGER",
-                nullable: false);
-
-            migrationBuilder.DropColumn(
-                name: "FrontTyreType",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.DropColumn(
-                name: "RearTyreType",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.DropColumn(
-                name: "FrontTyreZone",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.DropColumn(
-                name: "RearTyreZone",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.DropColumn(
-                name: "FrontTyreCompound",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.DropColumn(
-                name: "RearTyreCompound",
-                table: "telemetry_car_laps");
+                nullable: false,
+                defaultValue: false);
         }
 
         /// <inheritdoc />
@@ -52,49 +29,7 @@ namespace Ralvibex.Tools.Migrations
         {
             migrationBuilder.DropColumn(
                 name: "IsInvalid",
-                table: "telemetry_car_laps");
-
-            migrationBuilder.AddColumn<string>(
-                name: "FrontTyreType",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
-
-            migrationBuilder.AddColumn<string>(
-                name: "RearTyreType",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
-
-            migrationBuilder.AddColumn<string>(
-                name: "FrontTyreZone",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
-
-            migrationBuilder.AddColumn<string>(
-                name: "RearTyreZone",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
-
-            migrationBuilder.AddColumn<string>(
-                name: "FrontTyreCompound",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
-
-            migrationBuilder.AddColumn<string>(
-                name: "RearTyreCompound",
-                table: "telemetry_car_laps",
-                type: "TEXT",
-                nullable: false,
-                defaultValue: "");
+                table: "TelemetryLaps");
         }
     }
 }

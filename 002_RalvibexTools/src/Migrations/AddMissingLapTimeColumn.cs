@@ -6,7 +6,9 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Ralvibex.Tools.Migrations
 {
-    /// <inheritdoc />
+    /// <summary>
+    /// Add missing LapTime column.
+    /// </summary>
     [DbContext(typeof(RalvibexToolsDbContext))]
     [Migration("20230226123017_AddMissingLapTimeColumn")]
     public partial class AddMissingLapTimeColumn : Migration

@@ -1,15 +1,63 @@
 using Ralvibex.Tools.Database;
-using Ralvibex.Tools.Database.Models;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
 
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
 namespace Ralvibex.Tools.Migrations
 {
+    /// <inheritdoc />
+    [DbContext(typeof(RalvibexToolsDbContext))]
+    [Migration("20240403160212_AddNurburgring24hTrack")]
     public partial class AddNurburgring24hTrack : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.RenameColumn(
+                name: "Lap1SlipAngleRr",
+                table: "TelemetryFrames",
+                newName: "SlipAngleRr");
+
+            migrationBuilder.CreateTable(
+                name: "TyrePressureCalculatorHistory",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "INTEGER", nullable: false)
+                        .Annotation("Sqlite:Autoincrement", true),
+                    ActualHotPressureFl = table.Column<double>(type: "REAL", nullable: false),
+                    ActualHotPressureFr = table.Column<double>(type: "REAL", nullable: false),
+                    ActualHotPressureRl = table.Column<double>(type: "REAL", nullable: false),
+                    ActualHotPressureRr = table.Column<double>(type: "REAL", nullable: false),
+                    AmbientTemperature = table.Column<int>(type: "INTEGER", nullable: false),
+                    CarId = table.Column<int>(type: "INTEGER", nullable: false),
+                    IncludeInvalidLaps = table.Column<bool>(type: "INTEGER", nullable: false),
+                    IsWetSession = table.Column<bool>(type: "INTEGER", nullable: false),
+                    TargetHotPressureFl = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureFr = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureRl = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureRr = table.Column<double>(type: "REAL", nullable: false),
+                    TrackId = table.Column<int>(type: "INTEGER", nullable: false),
+                    TrackTemperature = table.Column<int>(type: "INTEGER", nullable: false),
+                    UseAverageOfWholeLap = table.Column<bool>(type: "INTEGER", nullable: false),
+                    UseLastLaps = table.Column<int>(type: "INTEGER", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_TyrePressureCalculatorHistory", x => x.Id);
+                });
+
+            migrationBuilder.InsertData(
+                table: "Tracks",
+                columns: new[] { "Id", "Corners", "CountryCode", "Latitude", "Longitude", "Name", "RalvibexTrackId", "RotationAngle", "TrackLength" },
+                values: new object[] { 25, 97, "DEU", 50.357394, 6.958309, "Nurburgring 24h", "nurburgring_24h", 0, 25378.0 });
+
+            // The layout points of this track (ids 4031-5109) are not available, so none are inserted.
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

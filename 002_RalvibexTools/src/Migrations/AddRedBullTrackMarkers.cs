@@ -9,6 +9,7 @@ namespace Ralvibex.Tools.Migrations
 {
     [DbContext(typeof(RalvibexToolsDbContext))]
     [Migration("20240129080658_AddRedBullTrackMarkers")]
+    /// <inheritdoc />
     public partial class AddRedBullTrackMarkers : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

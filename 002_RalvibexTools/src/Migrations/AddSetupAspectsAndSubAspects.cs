@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Ralvibex.Tools.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(RalvibexToolsDbContext))]
-    [Migration("20240404083242_AddSetupAspectsAndSubAspects")]
     public partial class AddSetupAspectsAndSubAspects : Migration
     {
         /// <inheritdoc />

@@ -20,15 +20,22 @@ namespace Ralvibex.Tools.Migrations
                 name: "SetupProblemAdjustmentMap",
                 columns: table => new
                 {
-                    AdjustmentId = table.Column<int>(type: "INTEGER", nullable: false),
-                    ProblemId = table.Column<int>(type: "INTEGER", nullable: false)
+                    ProblemId = table.Column<int>(type: "INTEGER", nullable: false),
+                    AdjustmentId = table.Column<int>(type: "INTEGER", nullable: false)
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_SetupProblemAdjustmentMap", x => new { x.ProblemId, x.AdjustmentId });
                     table.ForeignKey(
                         name: "FK_SetupProblemAdjustmentMap_SetupAdjustments_AdjustmentId",
                         column: x => x.AdjustmentId,
                         principalTable: "SetupAdjustments",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_SetupProblemAdjustmentMap_SetupProblems_ProblemId",
+                        column: x => x.ProblemId,
+                        principalTable: "SetupProblems",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
                 });

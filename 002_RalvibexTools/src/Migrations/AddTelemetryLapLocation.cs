@@ -9,8 +9,6 @@ using Ralvibex.Tools.Database;
 
 namespace Ralvibex.Tools.Migrations
 {
-    [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(RalvibexToolsDbContext))]
-    [Microsoft.EntityFrameworkCore.Migrations.Migration("20230228062403_AddTelemetryLapLocation")]
     public partial class AddTelemetryLapLocation : Migration
     {
     }

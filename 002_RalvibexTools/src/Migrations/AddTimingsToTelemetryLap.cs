@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Ralvibex.Tools.Database;
+using Microsoft.EntityFrameworkCore.Metadata;
 
 #nullable disable
 

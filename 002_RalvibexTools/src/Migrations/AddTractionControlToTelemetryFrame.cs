@@ -5,6 +5,9 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Ralvibex.Tools.Migrations;
 
+/// <summary>
+/// 添加牵引力控制至遥测数据
+/// </summary>
 [DbContext(typeof(RalvibexToolsDbContext))]
 [Migration("20240321044524_AddTractionControlToTelemetryFrame")]
 public partial class AddTractionControlToTelemetryFrame : Migration {

@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Ralvibex.Tools.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(RalvibexToolsDbContext))]
-    [Migration("20230518084327_AddTyreTuningCalculatorSettings")]
     public partial class AddTyreTuningCalculatorSettings : Migration
     {
         /// <inheritdoc />
@@ -20,19 +18,19 @@ namespace Ralvibex.Tools.Migrations
                 {
                     Id = table.Column<int>(type: "INTEGER", nullable: false)
                         .Annotation("Sqlite:Autoincrement", true),
-                    TyreCompoundPenaltyDry = table.Column<int>(type: "INTEGER", nullable: false),
-                    TyreCompoundPenaltyRain = table.Column<int>(type: "INTEGER", nullable: false),
-                    DelayStart = table.Column<double>(type: "REAL", nullable: false),
-                    DelayPull = table.Column<double>(type: "REAL", nullable: false),
-                    DelayBrake = table.Column<double>(type: "REAL", nullable: false),
-                    DelayStop = table.Column<double>(type: "REAL", nullable: false),
-                    SimRealityPenalty = table.Column<bool>(type: "INTEGER", nullable: false),
-                    InitialBrakeCoefficient = table.Column<double>(type: "REAL", nullable: false),
-                    InitialPullCoefficient = table.Column<double>(type: "REAL", nullable: false),
-                    TurnPullCoefficient = table.Column<double>(type: "REAL", nullable: false),
-                    StraightPullCoefficient = table.Column<double>(type: "REAL", nullable: false),
-                    WheelRemovalTime = table.Column<int>(type: "INTEGER", nullable: false),
-                    WheelFillTime = table.Column<int>(type: "INTEGER", nullable: false)
+                    AmbientTemperature = table.Column<int>(type: "INTEGER", nullable: false),
+                    CarId = table.Column<int>(type: "INTEGER", nullable: false),
+                    InitialScaleFactorFl = table.Column<double>(type: "REAL", nullable: false),
+                    InitialScaleFactorFr = table.Column<double>(type: "REAL", nullable: false),
+                    InitialScaleFactorRl = table.Column<double>(type: "REAL", nullable: false),
+                    InitialScaleFactorRr = table.Column<double>(type: "REAL", nullable: false),
+                    IsWetSession = table.Column<bool>(type: "INTEGER", nullable: false),
+                    TargetHotPressureFl = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureFr = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureRl = table.Column<double>(type: "REAL", nullable: false),
+                    TargetHotPressureRr = table.Column<double>(type: "REAL", nullable: false),
+                    TrackId = table.Column<int>(type: "INTEGER", nullable: false),
+                    TrackTemperature = table.Column<int>(type: "INTEGER", nullable: false)
                 },
                 constraints: table =>
                 {

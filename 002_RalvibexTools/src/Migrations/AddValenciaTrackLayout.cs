@@ -11,6 +11,14 @@ namespace Ralvibex.Tools.Migrations;
 public partial class AddValenciaTrackLayout : Migration {
     protected override void Up(MigrationBuilder migrationBuilder) {
 		migrationBuilder.InsertData(
+			table: "Tracks",
+			columns: new[] { "Id", "Corners", "Latitude", "Longitude", "Name", "RalvibexTrackId", "RotationAngle", "TrackLength" },
+			values: new object[,]
+			{
+				{ 23, 14, 39.486144, -0.630441, "Valencia", "valencia", 0, 4005.0 }
+			});
+
+		migrationBuilder.InsertData(
 			table: "TrackLayoutPoints",
 			columns: new[] { "Id", "Latitude", "Longitude", "TrackId" },
 			values: new object[,]
@@ -732,5 +740,10 @@ public partial class AddValenciaTrackLayout : Migration {
 			table: "TrackLayoutPoints",
 			keyColumn: "Id",
 			keyValue: 3846);
+
+		migrationBuilder.DeleteData(
+			table: "Tracks",
+			keyColumn: "Id",
+			keyValue: 23);
 	}
 }

@@ -1,6 +1,7 @@
 using Ralvibex.Tools.Database;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore;
 
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
 

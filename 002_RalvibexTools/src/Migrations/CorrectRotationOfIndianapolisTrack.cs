@@ -5,10 +5,13 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
+#nullable disable
+
 namespace Ralvibex.Tools.Migrations
 {
     [DbContext(typeof(RalvibexToolsDbContext))]
     [Migration("20221230050334_CorrectRotationOfIndianapolisTrack")]
+    /// <inheritdoc />
     public partial class CorrectRotationOfIndianapolisTrack : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

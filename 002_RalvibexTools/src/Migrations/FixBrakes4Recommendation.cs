@@ -7,8 +7,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Ralvibex.Tools.Migrations
 {
-    [DbContext(typeof(RalvibexToolsDbContext))]
-    [Migration("20240408032117_FixBrakes4Recommendation")]
+    /// <inheritdoc />
     public partial class FixBrakes4Recommendation : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

@@ -12,6 +12,10 @@ namespace Ralvibex.Tools.Migrations
     [Migration("20221228123147_FixFolderNamesForBentley")]
     public partial class FixFolderNamesForBentley : Migration
     {
+        public FixFolderNamesForBentley()
+        {
+        }
+
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.UpdateData(

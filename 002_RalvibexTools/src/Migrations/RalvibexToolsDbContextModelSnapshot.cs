@@ -4,14 +4,18 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
+#nullable disable
+
 namespace Ralvibex.Tools.Migrations
 {
     [DbContext(typeof(RalvibexToolsDbContext))]
-    partial class RalvibexToolsDbContextModelSnapshot : ModelSnapshot
+    internal partial class RalvibexToolsDbContextModelSnapshot : ModelSnapshot
     {
+        /// <inheritdoc />
         protected override void BuildModel(ModelBuilder modelBuilder)
         {
 #pragma warning disable 612, 618
+#pragma warning restore 612, 618
         }
     }
 }

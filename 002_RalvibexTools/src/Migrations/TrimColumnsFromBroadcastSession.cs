@@ -7,8 +7,6 @@ using System;
 namespace Ralvibex.Tools.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(Ralvibex.Tools.Database.RalvibexToolsDbContext))]
-    [Migration("20230203060620_TrimColumnsFromBroadcastSession")]
     public partial class TrimColumnsFromBroadcastSession : Migration
     {
         /// <inheritdoc />

@@ -1,3 +1,5 @@
+#nullable disable
+
 namespace Ralvibex.Tools.Database.Entities;
 
 public class SessionLeaderBoardLine

@@ -1,3 +1,5 @@
+#nullable disable
+
 using System.Collections.ObjectModel;
 
 using Ralvibex.Tools.Core.Enums;

@@ -1,3 +1,5 @@
+#nullable disable
+
 using Ralvibex.Lib.Core;
 using Ralvibex.Lib.SharedMemory.Models;
 

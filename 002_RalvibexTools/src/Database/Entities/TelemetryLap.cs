@@ -1,3 +1,5 @@
+#nullable disable
+
 using Ralvibex.Lib.Core;
 
 namespace Ralvibex.Tools.Database.Entities;

@@ -1,3 +1,5 @@
+#nullable disable
+
 using Ralvibex.Tools.Core.Models;
 
 namespace Ralvibex.Tools.Database.Entities;

@@ -1,3 +1,5 @@
+#nullable disable
+
 using System.Globalization;
 
 namespace Ralvibex.Tools.Database.Entities;

@@ -1,0 +1,8 @@
+namespace Ralvibex.Tools.Core.Models;
+
+public class LapTimeProgressionModel
+{
+    public DateTime Timestamp { get; set; }
+
+    public TimeSpan LapTime { get; set; }
+}

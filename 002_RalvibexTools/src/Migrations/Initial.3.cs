@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace Ralvibex.Tools.Migrations
-{
-    public partial class Initial : Migration
-    {
-    }
-}
