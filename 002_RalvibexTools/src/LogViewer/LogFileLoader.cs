@@ -86,12 +86,12 @@ internal static class LogFileLoader
 
  internal static List<LogViewerListItem> GetTelemetryLogs()
  {
-  return GetLogs("telemetry*.log", 14, LogType.Broadcast);
+  return GetLogs("telemetry*.log", 14, LogType.Telemetry);
  }
 
  internal static List<LogViewerListItem> GetDatabaseLogs()
  {
-  return GetLogs("database*.log", 13, LogType.Broadcast);
+  return GetLogs("database*.log", 13, LogType.Database);
  }
 
  private static List<LogViewerListItem> GetLogs(string searchPattern, int timeStampStartIndex, LogType logType)

@@ -118,5 +118,6 @@ public class SettingsPanelViewModel : ObservableRecipient {
 
         //Race Engineer Settings
         this.DefaultTargetHotTyrePressure = userSettings.RaceEngineerSettings.DefaultTargetHotPressure;
+        this.DefaultTyrePressureSource = userSettings.RaceEngineerSettings.DefaultTyrePressureSource;
     }
 }

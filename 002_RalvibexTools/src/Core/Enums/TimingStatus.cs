@@ -5,5 +5,6 @@ public enum TimingStatus
     None,
     BestInSession,
     PersonalBestInSession,
-    PersonalBestAllTime
+    PersonalBestAllTime,
+    NoPersonalBest
 }

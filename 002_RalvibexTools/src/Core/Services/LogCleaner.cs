@@ -36,20 +36,20 @@ internal static class LogCleaner
 
     private static void CleanApplicationLogs(IList<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings, "application-");
+        CleanLogs(allLogFiles, settings.LogSettings.ApplicationLogsToKeep, "application-");
 
         // legacy logs
-        CleanLogs(allLogFiles, settings, "log-");
+        CleanLogs(allLogFiles, settings.LogSettings.ApplicationLogsToKeep, "log-");
     }
 
     private static void CleanBroadcastLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings, "broadcasting-");
+        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "broadcasting-");
     }
 
     private static void CleanDatabaseLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings, "database-");
+        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "database-");
     }
 
     /// <summary>
@@ -57,19 +57,19 @@ internal static class LogCleaner
     /// "server-" files and a keep count of 5 leaves the 5 newest and deletes 2. A keep count of 0
     /// or less deletes every matching file.
     /// </summary>
-    private static void CleanLogs(IEnumerable<string> allLogFiles, UserSettings settings, string prefix)
+    private static void CleanLogs(IEnumerable<string> allLogFiles, int logsToKeep, string prefix)
     {
         var logsWithDates = allLogFiles.Where(f => Path.GetFileName(f).StartsWith(prefix))
                                        .Select(f => new { FilePath = f, CreatedDate = File.GetCreationTimeUtc(f) })
                                        .OrderByDescending(f => f.CreatedDate)
                                        .ToList();
 
-        if (logsWithDates.Count <= settings.LogSettings.LapRecorderLogsToKeep)
+        if (logsWithDates.Count <= logsToKeep)
         {
             return;
         }
 
-        var filesToDelete = logsWithDates.Skip(settings.LogSettings.LapRecorderLogsToKeep).ToList();
+        var filesToDelete = logsWithDates.Skip(logsToKeep).ToList();
 
         foreach (var file in filesToDelete)
         {
@@ -79,11 +79,11 @@ internal static class LogCleaner
 
     private static void CleanServerLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings, "server-");
+        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "server-");
     }
 
     private static void CleanTelemetryLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings, "telemetry-");
+        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "telemetry-");
     }
 }
