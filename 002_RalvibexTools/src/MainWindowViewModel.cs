@@ -215,6 +215,7 @@ public class MainWindowViewModel : ObservableObject
 
     private void HandleSetupSpecBuilder()
     {
+        new SetupManager.SetupMapBuilder.SetupSpecBuilderWindow { Owner = Application.Current.MainWindow }.Show();
     }
 
     private void HandleShowAbout()

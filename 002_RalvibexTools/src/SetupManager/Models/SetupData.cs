@@ -53,6 +53,50 @@ public class IndexedIntegerList
     }
 }
 
+public class IndexedIntegerRange
+{
+    public bool IsFixed { get; set; }
+    public bool IsSupported { get; set; }
+    public int Max { get; set; }
+    public int Min { get; set; }
+    public int Step { get; set; }
+
+    /// <summary>
+    /// Index 0 is Min and each index adds one Step; an unsupported setting reads as 0, as in the lists.
+    /// </summary>
+    public int ValueAt(int index)
+    {
+        if (!IsSupported)
+        {
+            return 0;
+        }
+
+        return Min + index * Step;
+    }
+}
+
+public class IndexedDoubleRange
+{
+    public bool IsFixed { get; set; }
+    public bool IsSupported { get; set; }
+    public double Max { get; set; }
+    public double Min { get; set; }
+    public double Step { get; set; }
+
+    /// <summary>
+    /// Index 0 is Min and each index adds one Step; an unsupported setting reads as 0, as in the lists.
+    /// </summary>
+    public double ValueAt(int index)
+    {
+        if (!IsSupported)
+        {
+            return 0;
+        }
+
+        return Min + index * Step;
+    }
+}
+
 public class IndexedStringList
 {
     public List<string> Values { get; set; }

@@ -92,7 +92,7 @@ public class SetupMapViewViewModel : ObservableObject
         // These values only seed a new map, because loading a file overwrites them through Apply.
         // Parameters not set here keep their editor's own defaults.
         this.EcuMap.Min = 1;
-        this.EcuMap.Min = 1;
+        this.EcuMap.Max = 12;
         // 50 to 70 in 0.2 steps spans 100 steps.
         this.BrakeBias.Min = 50;
         this.BrakeBias.Max = 70;
@@ -189,7 +189,7 @@ public class SetupMapViewViewModel : ObservableObject
     {
         using (var dialog = new OpenFileDialog())
         {
-            dialog.InitialDirectory = "C:\\_src\\ralvibex-tools\\src\\Ralvibex.Tools\\SetupManager\\SetupMaps";
+            dialog.InitialDirectory = PathProvider.SetupMapsFolderPath;
             dialog.Filter = "Setup Map Files (*.json)|*.json";
             dialog.FilterIndex = 1;
             dialog.ReadOnlyChecked = true;
@@ -219,14 +219,11 @@ public class SetupMapViewViewModel : ObservableObject
         }
     }
 
-    /// <summary>
-    /// Builds a SetupMap from every editor and writes it as indented JSON with camel-case names.
-    /// </summary>
     private void HandleSaveMap()
     {
         using (var dialog = new SaveFileDialog())
         {
-            dialog.InitialDirectory = "C:\\_src\\ralvibex-tools\\src\\Ralvibex.Tools\\SetupManager\\SetupMaps";
+            dialog.InitialDirectory = PathProvider.SetupMapsFolderPath;
             dialog.Filter = "Setup Map Files (*.json)|*.json";
             dialog.FilterIndex = 1;
             dialog.RestoreDirectory = true;
@@ -239,75 +236,83 @@ public class SetupMapViewViewModel : ObservableObject
                 return;
             }
 
-            // Every editor must appear both here and in SyncMap. A parameter left out here stays
-            // at its SetupMap default in the saved file.
-            var setupMap = new SetupMap
-            {
-                Abs = this.Abs.ToMapValue(),
-                AntiRollBarFront = this.AntiRollBarFront.ToMapValue(),
-                AntiRollBarRear = this.AntiRollBarRear.ToMapValue(),
-                BrakeBias = this.BrakeBias.ToMapValue(),
-                BrakeCompoundFront = this.BrakeCompoundFront.ToMapValue(),
-                BrakeCompoundRear = this.BrakeCompoundRear.ToMapValue(),
-                BrakeDuctsFront = this.BrakeDuctsFront.ToMapValue(),
-                BrakeDuctsRear = this.BrakeDuctsRear.ToMapValue(),
-                BrakePower = this.BrakePower.ToMapValue(),
-                BumpFront = this.BumpFront.ToMapValue(),
-                BumpRear = this.BumpRear.ToMapValue(),
-                BumpStopRangeFront = this.BumpStopRangeFront.ToMapValue(),
-                BumpStopRangeRear = this.BumpStopRangeRear.ToMapValue(),
-                BumpStopRateFront = this.BumpStopRateFront.ToMapValue(),
-                BumpStopRateRear = this.BumpStopRateRear.ToMapValue(),
-                CamberFront = this.CamberFront.ToMapValue(),
-                CamberRear = this.CamberRear.ToMapValue(),
-                Caster = this.Caster.ToMapValue(),
-                EcuMap = this.EcuMap.ToMapValue(),
-                FastBumpFront = this.FastBumpFront.ToMapValue(),
-                FastBumpRear = this.FastBumpRear.ToMapValue(),
-                FastReboundFront = this.FastReboundFront.ToMapValue(),
-                FastReboundRear = this.FastReboundRear.ToMapValue(),
-                Fuel = this.Fuel.ToMapValue(),
-                Preload = this.Preload.ToMapValue(),
-                ReboundFront = this.ReboundFront.ToMapValue(),
-                ReboundRear = this.ReboundRear.ToMapValue(),
-                RideHeightFront = this.RideHeightFront.ToMapValue(),
-                RideHeightRear = this.RideHeightRear.ToMapValue(),
-                Splitter = this.Splitter.ToMapValue(),
-                SteerRatio = this.SteerRatio.ToMapValue(),
-                StrategyBrakeCompoundFront = this.StrategyBrakeCompoundFront.ToMapValue(),
-                StrategyBrakeCompoundRear = this.StrategyBrakeCompoundRear.ToMapValue(),
-                StrategyFuelToAdd = this.StrategyFuelToAdd.ToMapValue(),
-                StrategyPitStops = this.StrategyPitStops.ToMapValue(),
-                StrategyTyreCompound = this.StrategyTyreCompound.ToMapValue(),
-                StrategyTyrePressureFrontLeft = this.StrategyTyrePressureFrontLeft.ToMapValue(),
-                StrategyTyrePressureFrontRight = this.StrategyTyrePressureFrontRight.ToMapValue(),
-                StrategyTyrePressureRearLeft = this.StrategyTyrePressureRearLeft.ToMapValue(),
-                StrategyTyrePressureRearRight = this.StrategyTyrePressureRearRight.ToMapValue(),
-                Tc = this.Tc.ToMapValue(),
-                Tc2 = this.Tc2.ToMapValue(),
-                TelemetryLaps = this.TelemetryLaps.ToMapValue(),
-                ToeFront = this.ToeFront.ToMapValue(),
-                ToeRear = this.ToeRear.ToMapValue(),
-                TyreCompound = this.TyreCompound.ToMapValue(),
-                TyrePressuresFront = this.TyrePressuresFront.ToMapValue(),
-                TyrePressuresRear = this.TyrePressuresRear.ToMapValue(),
-                TyreSet = this.TyreSet.ToMapValue(),
-                WheelRateFront = this.WheelRateFront.ToMapValue(),
-                WheelRateRear = this.WheelRateRear.ToMapValue(),
-                Wing = this.Wing.ToMapValue(),
-            };
-            // Camel-case names mean BrakeBias is written as "brakeBias" and StrategyPitStops as
-            // "strategyPitStops".
-            var serializerSettings = new JsonSerializerSettings
-            {
-                Formatting = Formatting.Indented,
-                ContractResolver = new CamelCasePropertyNamesContractResolver(),
-            };
-            var json = JsonConvert.SerializeObject(setupMap, serializerSettings);
-
-            // WriteAllText replaces the whole file if it already exists.
-            File.WriteAllText(dialog.FileName, json);
+            this.SaveMapFile(dialog.FileName);
         }
+    }
+
+    /// <summary>
+    /// Builds a SetupMap from every editor and writes it as indented JSON with camel-case names.
+    /// </summary>
+    internal void SaveMapFile(string filePath)
+    {
+        // Every editor must appear both here and in SyncMap. A parameter left out here stays
+        // at its SetupMap default in the saved file.
+        var setupMap = new SetupMap
+        {
+            Abs = this.Abs.ToMapValue(),
+            AntiRollBarFront = this.AntiRollBarFront.ToMapValue(),
+            AntiRollBarRear = this.AntiRollBarRear.ToMapValue(),
+            BrakeBias = this.BrakeBias.ToMapValue(),
+            BrakeCompoundFront = this.BrakeCompoundFront.ToMapValue(),
+            BrakeCompoundRear = this.BrakeCompoundRear.ToMapValue(),
+            BrakeDuctsFront = this.BrakeDuctsFront.ToMapValue(),
+            BrakeDuctsRear = this.BrakeDuctsRear.ToMapValue(),
+            BrakePower = this.BrakePower.ToMapValue(),
+            BumpFront = this.BumpFront.ToMapValue(),
+            BumpRear = this.BumpRear.ToMapValue(),
+            BumpStopRangeFront = this.BumpStopRangeFront.ToMapValue(),
+            BumpStopRangeRear = this.BumpStopRangeRear.ToMapValue(),
+            BumpStopRateFront = this.BumpStopRateFront.ToMapValue(),
+            BumpStopRateRear = this.BumpStopRateRear.ToMapValue(),
+            CamberFront = this.CamberFront.ToMapValue(),
+            CamberRear = this.CamberRear.ToMapValue(),
+            Caster = this.Caster.ToMapValue(),
+            EcuMap = this.EcuMap.ToMapValue(),
+            FastBumpFront = this.FastBumpFront.ToMapValue(),
+            FastBumpRear = this.FastBumpRear.ToMapValue(),
+            FastReboundFront = this.FastReboundFront.ToMapValue(),
+            FastReboundRear = this.FastReboundRear.ToMapValue(),
+            Fuel = this.Fuel.ToMapValue(),
+            Preload = this.Preload.ToMapValue(),
+            ReboundFront = this.ReboundFront.ToMapValue(),
+            ReboundRear = this.ReboundRear.ToMapValue(),
+            RideHeightFront = this.RideHeightFront.ToMapValue(),
+            RideHeightRear = this.RideHeightRear.ToMapValue(),
+            Splitter = this.Splitter.ToMapValue(),
+            SteerRatio = this.SteerRatio.ToMapValue(),
+            StrategyBrakeCompoundFront = this.StrategyBrakeCompoundFront.ToMapValue(),
+            StrategyBrakeCompoundRear = this.StrategyBrakeCompoundRear.ToMapValue(),
+            StrategyFuelToAdd = this.StrategyFuelToAdd.ToMapValue(),
+            StrategyPitStops = this.StrategyPitStops.ToMapValue(),
+            StrategyTyreCompound = this.StrategyTyreCompound.ToMapValue(),
+            StrategyTyrePressureFrontLeft = this.StrategyTyrePressureFrontLeft.ToMapValue(),
+            StrategyTyrePressureFrontRight = this.StrategyTyrePressureFrontRight.ToMapValue(),
+            StrategyTyrePressureRearLeft = this.StrategyTyrePressureRearLeft.ToMapValue(),
+            StrategyTyrePressureRearRight = this.StrategyTyrePressureRearRight.ToMapValue(),
+            Tc = this.Tc.ToMapValue(),
+            Tc2 = this.Tc2.ToMapValue(),
+            TelemetryLaps = this.TelemetryLaps.ToMapValue(),
+            ToeFront = this.ToeFront.ToMapValue(),
+            ToeRear = this.ToeRear.ToMapValue(),
+            TyreCompound = this.TyreCompound.ToMapValue(),
+            TyrePressuresFront = this.TyrePressuresFront.ToMapValue(),
+            TyrePressuresRear = this.TyrePressuresRear.ToMapValue(),
+            TyreSet = this.TyreSet.ToMapValue(),
+            WheelRateFront = this.WheelRateFront.ToMapValue(),
+            WheelRateRear = this.WheelRateRear.ToMapValue(),
+            Wing = this.Wing.ToMapValue(),
+        };
+        // Camel-case names mean BrakeBias is written as "brakeBias" and StrategyPitStops as
+        // "strategyPitStops".
+        var serializerSettings = new JsonSerializerSettings
+        {
+            Formatting = Formatting.Indented,
+            ContractResolver = new CamelCasePropertyNamesContractResolver(),
+        };
+        var json = JsonConvert.SerializeObject(setupMap, serializerSettings);
+
+        // WriteAllText replaces the whole file if it already exists.
+        File.WriteAllText(filePath, json);
     }
 
     /// <summary>

@@ -67,8 +67,11 @@ namespace Ralvibex.Tools.SetupManager.SetupMapBuilder.Setup
 
             if (openFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
 
-            string setupFilePath = openFileDialog.FileName;
+            LoadSetupFile(openFileDialog.FileName);
+        }
 
+        internal void LoadSetupFile(string setupFilePath)
+        {
             try
             {
                 SetupFile setupFile = SetupFileProvider.GetSetupFile(setupFilePath);

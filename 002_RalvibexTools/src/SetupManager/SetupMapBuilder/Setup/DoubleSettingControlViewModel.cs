@@ -1,0 +1,28 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using Ralvibex.Tools.SetupManager.Models;
+
+namespace Ralvibex.Tools.SetupManager.SetupMapBuilder.Setup;
+
+public class DoubleSettingControlViewModel : ObservableObject
+{
+    private double calculatedValue;
+    private int rawValue;
+
+    public double CalculatedValue
+    {
+        get => calculatedValue;
+        set => SetProperty(ref calculatedValue, value);
+    }
+
+    public int RawValue
+    {
+        get => rawValue;
+        set => SetProperty(ref rawValue, value);
+    }
+
+    internal void Apply(IndexedDoubleRange source, int rawValue)
+    {
+        this.RawValue = rawValue;
+        CalculatedValue = source.ValueAt(rawValue);
+    }
+}
