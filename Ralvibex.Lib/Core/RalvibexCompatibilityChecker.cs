@@ -9,6 +9,9 @@ public static class RalvibexCompatibilityChecker
 {
     public static bool IsRalvibexInstalled() => Directory.Exists(RalvibexPathProvider.DocumentsFolderPath);
 
+    public static bool HasDrivenAtLeastOneSession() =>
+        RalvibexDataProvider.GetRecentSessionFilePaths()?.Any() == true;
+
     public static bool IsAccountAvailable() => RalvibexLocalConfigProvider.GetAccount() != null;
 
     public static bool HasCustomCars() =>

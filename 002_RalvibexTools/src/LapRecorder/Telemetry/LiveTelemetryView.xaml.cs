@@ -4,8 +4,6 @@ using Ralvibex.Lib.Broadcasting.Realtime;
 using Ralvibex.Lib.Broadcasting.Realtime.ChangeRequest;
 using Ralvibex.Lib.Broadcasting.Realtime.Message;
 using Ralvibex.Lib.Core;
-using Ralvibex.Lib.Core.Models.ACTelemetry;
-using Ralvibex.Lib.Core.Models.SimState;
 using Ralvibex.Lib.SharedMemory;
 using Ralvibex.Tools.Core;
 using Ralvibex.Tools.Core.Models;
