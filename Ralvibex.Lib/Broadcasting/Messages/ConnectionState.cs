@@ -1,0 +1,3 @@
+namespace Ralvibex.Lib.Broadcasting.Messages;
+
+public record ConnectionState(bool IsConnected, string Message);
