@@ -1,0 +1,8 @@
+namespace Ralvibex.Tools.Core.Broadcasting.Messages;
+
+public record TrackInfo(
+    int TrackId,
+    string TrackName,
+    int TrackMeters)
+{
+}
