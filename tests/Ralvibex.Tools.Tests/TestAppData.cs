@@ -1,4 +1,7 @@
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using Ralvibex.Tools.Core.Models;
+using Ralvibex.Tools.Core.Services;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -15,5 +18,15 @@ internal static class TestAppData
     {
         var folder = Directory.CreateTempSubdirectory("ralvibex-tests-").FullName;
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+        Directory.CreateDirectory(PathProvider.AppDataFolderPath);
+    }
+
+    /// <summary>
+    /// Drops the settings SettingsProvider holds, as a restart of the program does, and loads them again.
+    /// </summary>
+    internal static UserSettings RestartSettings()
+    {
+        typeof(SettingsProvider).GetField("currentSettings", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
+        return SettingsProvider.GetSettings();
     }
 }
