@@ -13,20 +13,20 @@ using Ralvibex.Tools.Core.Exceptions;
 namespace Ralvibex.Tools.Tests.Broadcasting;
 
 /// <summary>
-/// The game's folder is found through XDG_DOCUMENTS_DIR; tests run one at a time (TestAppData).
+/// The game's folder is found through XDG_DOCUMENTS_DIR, here an empty temporary folder.
 /// </summary>
+[Collection(GameFolder.Name)]
 public class LocalBroadcastControllerTests : IDisposable
 {
-    private readonly string documents = Directory.CreateTempSubdirectory().FullName;
+    private readonly GameFolder.Copy documents = new(empty: true);
     private readonly int port = FreePort();
 
     public LocalBroadcastControllerTests()
     {
-        Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", documents);
         BroadcastLogWriter.Init();
     }
 
-    public void Dispose() => Directory.Delete(documents, true);
+    public void Dispose() => documents.Dispose();
 
     [Fact]
     public async Task Start_DeliversTheSession_AndCommandsReachTheGame()
