@@ -679,11 +679,11 @@ public class LapAnalyserViewModel : ObservableObject
         TrackLocationPoint startPoint = points[0];
 
         StringBuilder markup = new();
-        markup.Append("M " + startPoint.X + " " + startPoint.Y + " ");
+        markup.Append(FormattableString.Invariant($"M {startPoint.X} {startPoint.Y} "));
 
         foreach (TrackLocationPoint p in points)
         {
-            markup.Append("L " + p.X + " " + p.Y + " ");
+            markup.Append(FormattableString.Invariant($"L {p.X} {p.Y} "));
         }
 
         markup.Append("Z");

@@ -22,4 +22,11 @@ public class GridControl : DataGrid
             this.view.Grid = this;
         }
     }
+
+    // Shows the items' properties unless columns are given.
+    protected override void OnAutoGeneratingColumn(DataGridAutoGeneratingColumnEventArgs e)
+    {
+        e.Cancel = this.Columns.OfType<GridColumn>().Any();
+        base.OnAutoGeneratingColumn(e);
+    }
 }

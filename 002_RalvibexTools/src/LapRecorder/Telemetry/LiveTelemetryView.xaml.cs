@@ -9,7 +9,6 @@ using Ralvibex.Tools.Core;
 using Ralvibex.Tools.Core.Models;
 using Ralvibex.Tools.Database;
 using Ralvibex.Tools.Database.Entities;
-using Ralvibex.Tools.Recording.Laps.Data;
 using Ralvibex.Tools.Settings;
 using CommunityToolkit.Mvvm.ComponentModel;
 using DevExpress.Mvvm.POCO;

@@ -148,6 +148,7 @@ public class BroadcastDataViewViewModel : ObservableObject
 
         BroadcastingRepository.DeleteBroadcastLap(SelectedLap.Id);
 
+        LoadSessionLaps();
         UpdatePrimaryDriverLaps();
     }
 
