@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Database.Entities;
+using Ralvibex.Tools.Database.EntityConfigurations;
 using System.Reflection;
 using Ralvibex.Tools.Core.Services;
 
@@ -53,8 +54,18 @@ namespace Ralvibex.Tools.Database
 
 		protected override void OnModelCreating(ModelBuilder modelBuilder)
 		{
-			// Apply all entity type configurations in this assembly
-			modelBuilder.ApplyConfigurationsFromAssembly(GetType().Assembly);
+			// Apply all entity type configurations in this assembly. They are listed: a scan of the assembly
+			// reads the constructors of every type, dialogs included, which the tests load without WPF.
+			modelBuilder.ApplyConfiguration(new BroadcastSessionConfiguration());
+			modelBuilder.ApplyConfiguration(new SetupAdjustmentConfiguration());
+			modelBuilder.ApplyConfiguration(new SetupAspectConfiguration());
+			modelBuilder.ApplyConfiguration(new SetupProblemConfiguration());
+			modelBuilder.ApplyConfiguration(new SetupProblemAdjustmentMapConfiguration());
+			modelBuilder.ApplyConfiguration(new SetupSubAspectConfiguration());
+			modelBuilder.ApplyConfiguration(new TelemetryLapConfiguration());
+			modelBuilder.ApplyConfiguration(new TrackGuideCornerConfiguration());
+			modelBuilder.ApplyConfiguration(new TrackLayoutPointConfiguration());
+			modelBuilder.ApplyConfiguration(new TrackMarkerConfiguration());
 		}
 	}
 }

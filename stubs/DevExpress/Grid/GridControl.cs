@@ -22,4 +22,11 @@ public class GridControl : DataGrid
             this.view.Grid = this;
         }
     }
+
+    // Like DevExpress, a grid with declared columns shows only those.
+    protected override void OnAutoGeneratingColumn(DataGridAutoGeneratingColumnEventArgs e)
+    {
+        e.Cancel = this.Columns.OfType<GridColumn>().Any();
+        base.OnAutoGeneratingColumn(e);
+    }
 }

@@ -1,3 +1,5 @@
+using Ralvibex.Lib.Core;
+
 namespace Ralvibex.Tools.Core.Models;
 
 public class FastestLapModel
@@ -15,4 +17,12 @@ public class FastestLapModel
     public float BestSector2Ms { get; set; }
 
     public float BestSector3Ms { get; set; }
+
+    public string Time => TimeMs.ToTimingString();
+
+    public string BestSector1 => BestSector1Ms.ToTimingString();
+
+    public string BestSector2 => BestSector2Ms.ToTimingString();
+
+    public string BestSector3 => BestSector3Ms.ToTimingString();
 }

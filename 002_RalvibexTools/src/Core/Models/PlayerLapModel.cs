@@ -1,3 +1,5 @@
+using Ralvibex.Lib.Core;
+
 namespace Ralvibex.Tools.Core.Models;
 
 public class PlayerLapModel
@@ -11,6 +13,8 @@ public class PlayerLapModel
     public string SessionType { get; set; }
 
     public double TimeMs { get; set; }
+
+    public string LapTime => TimeMs.ToTimingString();
 
     public string TrackName { get; set; }
 }

@@ -1,3 +1,5 @@
+using Ralvibex.Lib.Core;
+
 namespace Ralvibex.Tools.Core.Models;
 
 /// <summary>
@@ -16,4 +18,8 @@ public class RaceStatModel
     public double BestLapTimeMs { get; set; }
 
     public double AverageLapTimeMs { get; set; }
+
+    public string BestLapTime => BestLapTimeMs.ToTimingString();
+
+    public string AverageLapTime => AverageLapTimeMs.ToTimingString();
 }

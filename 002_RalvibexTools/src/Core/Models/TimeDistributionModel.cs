@@ -8,4 +8,6 @@ public class TimeDistributionModel
     /// Total driving time in milliseconds.
     /// </summary>
     public double Time { get; set; }
+
+    public double Hours => Time / 3_600_000;
 }

@@ -76,12 +76,12 @@ public class RaceStatsViewModel : ObservableObject
 
     internal void Activate()
     {
-
+        LoadData();
     }
 
     internal void Refresh()
     {
-
+        LoadData();
     }
 
     private void LoadData()
@@ -90,7 +90,6 @@ public class RaceStatsViewModel : ObservableObject
         // Clearly, this needs to be changed if we add support for multiple drivers.
         List<string> identifiers = SettingsProvider.GetPlayerIdentifiers();
 
-        RaceStats.Clear();
-        DashboardRepository.GetRaceStats(identifiers);
+        RaceStats = DashboardRepository.GetRaceStats(identifiers);
     }
 }

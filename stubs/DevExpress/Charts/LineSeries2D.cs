@@ -1,0 +1,6 @@
+// Stand-in for DevExpress: a line series; draws nothing.
+namespace DevExpress.Xpf.Charts;
+
+public class LineSeries2D : Series
+{
+}
