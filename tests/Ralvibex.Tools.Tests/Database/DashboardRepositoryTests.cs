@@ -48,7 +48,7 @@ public class DashboardRepositoryTests
         Assert.Equal(1, stats.Single(s => s.CarName == "BMW M4 GT3").Races);
     }
 
-    private static BroadcastSession AddSession(string sessionType, string trackName, params (string Driver, string Car, double TimeMs)[] laps)
+    internal static BroadcastSession AddSession(string sessionType, string trackName, params (string Driver, string Car, double TimeMs)[] laps)
     {
         var session = BroadcastingRepository.AddBroadcastSession(new BroadcastSession { SessionType = sessionType, TrackName = trackName, TimeStamp = DateTimeOffset.Now });
         foreach (var lap in laps)

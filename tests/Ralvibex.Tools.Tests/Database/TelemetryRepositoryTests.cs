@@ -80,13 +80,13 @@ public class TelemetryRepositoryTests
         Assert.Equal(new[] { complete.Id }, TelemetryRepository.GetTelemetryLaps().Select(l => l.Id));
     }
 
-    internal static TelemetryLap AddLap(string? trackName, string carName, DateTime timestamp, bool isInvalid = false, float sector3TimeMs = 30000)
+    internal static TelemetryLap AddLap(string? trackName, string carName, DateTime timestamp, bool isInvalid = false, float sector3TimeMs = 30000, string driverName = "Jo Player")
     {
         return TelemetryRepository.AddTelemetryLap(new TelemetryLap
         {
             TrackName = trackName,
             CarName = carName,
-            DriverName = "Jo Player",
+            DriverName = driverName,
             Timestamp = timestamp,
             IsInvalid = isInvalid,
             LapTimeMs = 90000 + sector3TimeMs,
