@@ -120,7 +120,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             AeroAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.Aero).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.Aero).ToList();
 
             foreach (var adjustment in adjustments)
             {
@@ -134,7 +134,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             DampersAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.Dampers).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.Dampers).ToList();
 
             foreach (var adjustment in adjustments)
             {
@@ -148,7 +148,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             ElectronicsAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.Electronics).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.Electronics).ToList();
 
             foreach (var adjustment in adjustments)
             {
@@ -162,7 +162,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             FuelAndStrategyAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.FuelAndStrategy).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.FuelAndStrategy).ToList();
 
             foreach (var adjustment in adjustments)
             {
@@ -176,7 +176,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             MechanicalGripAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.MechanicalGrip).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.MechanicalGrip).ToList();
 
             foreach (var adjustment in adjustments)
             {
@@ -244,7 +244,7 @@ namespace Ralvibex.Tools.RaceEngineer.Setup
         {
             TyresAdjustments.Clear();
 
-            var adjustments = SelectedSetupProblem.Adjustments.Where(e => e.SetupSection == RalvibexSetupSection.Tyres).ToList();
+            var adjustments = (SelectedSetupProblem?.Adjustments ?? []).Where(e => e.SetupSection == RalvibexSetupSection.Tyres).ToList();
 
             foreach (var adjustment in adjustments)
             {

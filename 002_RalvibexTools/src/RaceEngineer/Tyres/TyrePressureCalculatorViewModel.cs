@@ -31,10 +31,6 @@ public class TyrePressureCalculatorViewModel : ObservableObject
     private bool isWetSession;
 
     private LapSelectionConfig lapSelectionConfig;
-    private double originalTargetHotPressureFrontLeft;
-    private double originalTargetHotPressureFrontRight;
-    private double originalTargetHotPressureRearLeft;
-    private double originalTargetHotPressureRearRight;
     private string recommendationFrontLeft;
     private string recommendationFrontRight;
     private string recommendationRearLeft;
@@ -63,6 +59,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         nameof(AdjustedTemperatureFactor),
         nameof(AdjustedTrackTemperature),
         nameof(IsWetSession),
+        nameof(SelectedTyrePressureSource),
         nameof(TargetHotPressureFrontLeft),
         nameof(TargetHotPressureFrontRight),
         nameof(TargetHotPressureRearLeft),
@@ -140,29 +137,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
     public bool IsWetSession
     {
         get => isWetSession;
-        set
-        {
-            SetProperty(ref isWetSession, value);
-
-            if (value)
-            {
-                originalTargetHotPressureFrontLeft = TargetHotPressureFrontLeft;
-                originalTargetHotPressureFrontRight = TargetHotPressureFrontRight;
-                originalTargetHotPressureRearLeft = TargetHotPressureRearLeft;
-                originalTargetHotPressureRearRight = TargetHotPressureRearRight;
-                TargetHotPressureFrontLeft = 30.0D;
-                TargetHotPressureFrontRight = 30.0D;
-                TargetHotPressureRearLeft = 30.0D;
-                TargetHotPressureRearRight = 30.0D;
-            }
-            else
-            {
-                TargetHotPressureFrontLeft = originalTargetHotPressureFrontLeft;
-                TargetHotPressureFrontRight = originalTargetHotPressureFrontRight;
-                TargetHotPressureRearLeft = originalTargetHotPressureRearLeft;
-                TargetHotPressureRearRight = originalTargetHotPressureRearRight;
-            }
-        }
+        set => SetProperty(ref isWetSession, value);
     }
 
     public string RecommendationFrontLeft
@@ -273,7 +248,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         var adjustedTemperatureClicks = (int) Math.Floor(GetAdjustedTemperatureClicks() * AdjustedTemperatureFactor);
 
         var pressureDifference = TargetHotPressureFrontLeft - ActualHotPressureFrontLeft;
-        var clicks = Math.Floor(Math.Abs(pressureDifference) * 10.0D) + adjustedTemperatureClicks;
+        var clicks = Math.Floor(Math.Round(Math.Abs(pressureDifference) * 10.0D, 6)) + adjustedTemperatureClicks;
 
         if (clicks == 0)
         {
@@ -288,7 +263,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         }
 
         pressureDifference = TargetHotPressureFrontRight - ActualHotPressureFrontRight;
-        clicks = Math.Floor(Math.Abs(pressureDifference) * 10.0D) + adjustedTemperatureClicks;
+        clicks = Math.Floor(Math.Round(Math.Abs(pressureDifference) * 10.0D, 6)) + adjustedTemperatureClicks;
 
         if (clicks == 0)
         {
@@ -303,7 +278,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         }
 
         pressureDifference = TargetHotPressureRearLeft - ActualHotPressureRearLeft;
-        clicks = Math.Floor(Math.Abs(pressureDifference) * 10.0D) + adjustedTemperatureClicks;
+        clicks = Math.Floor(Math.Round(Math.Abs(pressureDifference) * 10.0D, 6)) + adjustedTemperatureClicks;
 
         if (clicks == 0)
         {
@@ -318,7 +293,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         }
 
         pressureDifference = TargetHotPressureRearRight - ActualHotPressureRearRight;
-        clicks = Math.Floor(Math.Abs(pressureDifference) * 10.0D) + adjustedTemperatureClicks;
+        clicks = Math.Floor(Math.Round(Math.Abs(pressureDifference) * 10.0D, 6)) + adjustedTemperatureClicks;
 
         if (clicks == 0)
         {
@@ -396,6 +371,11 @@ public class TyrePressureCalculatorViewModel : ObservableObject
             return;
         }
 
+        if (eventArgs.PropertyName == nameof(IsWetSession))
+        {
+            LoadHistory();
+        }
+
         RunTyrePressureCalculations();
     }
 
@@ -424,7 +404,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
             TrackTemperature = 30;
 
             var settings = SettingsProvider.GetSettings().RaceEngineerSettings;
-            var targetHotPressure = settings.DefaultTargetHotPressure;
+            var targetHotPressure = IsWetSession ? 30.0D : settings.DefaultTargetHotPressure;
 
             TargetHotPressureFrontLeft = targetHotPressure;
             TargetHotPressureFrontRight = targetHotPressure;
