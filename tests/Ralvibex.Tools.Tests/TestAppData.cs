@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using Ralvibex.Tools.Core.Services;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -6,7 +7,7 @@ namespace Ralvibex.Tools.Tests;
 
 /// <summary>
 /// Points the per-user application data folder (and so PathProvider's data, settings and log
-/// paths) at a fresh temporary folder before any test runs.
+/// paths) at a fresh temporary folder before any test runs, and creates the data folder as the program's start does.
 /// </summary>
 internal static class TestAppData
 {
@@ -15,5 +16,6 @@ internal static class TestAppData
     {
         var folder = Directory.CreateTempSubdirectory("ralvibex-tests-").FullName;
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+        Directory.CreateDirectory(PathProvider.AppDataFolderPath);
     }
 }
