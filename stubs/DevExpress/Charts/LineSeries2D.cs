@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: a 2-D line series.
+// Stand-in for DevExpress: a line series; draws nothing.
 namespace DevExpress.Xpf.Charts;
 
 public class LineSeries2D : Series

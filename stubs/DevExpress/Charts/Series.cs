@@ -1,25 +1,13 @@
-// Stand-in for DevExpress: a chart series; keeps its data source, data members, name and brush, draws nothing.
+// Stand-in for DevExpress: a chart series that keeps its data source, members and brush and draws nothing.
 using System.Windows;
 using System.Windows.Media;
 
 namespace DevExpress.Xpf.Charts;
 
-public class Series : DependencyObject
+public abstract class Series : DependencyObject
 {
     public static readonly DependencyProperty DataSourceProperty =
         DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(Series));
-
-    public static readonly DependencyProperty ArgumentDataMemberProperty =
-        DependencyProperty.Register(nameof(ArgumentDataMember), typeof(string), typeof(Series));
-
-    public static readonly DependencyProperty ValueDataMemberProperty =
-        DependencyProperty.Register(nameof(ValueDataMember), typeof(string), typeof(Series));
-
-    public static readonly DependencyProperty DisplayNameProperty =
-        DependencyProperty.Register(nameof(DisplayName), typeof(string), typeof(Series));
-
-    public static readonly DependencyProperty BrushProperty =
-        DependencyProperty.Register(nameof(Brush), typeof(SolidColorBrush), typeof(Series));
 
     public object? DataSource
     {
@@ -27,27 +15,13 @@ public class Series : DependencyObject
         set => this.SetValue(DataSourceProperty, value);
     }
 
-    public string? ArgumentDataMember
-    {
-        get => (string?)this.GetValue(ArgumentDataMemberProperty);
-        set => this.SetValue(ArgumentDataMemberProperty, value);
-    }
+    public string? DisplayName { get; set; }
 
-    public string? ValueDataMember
-    {
-        get => (string?)this.GetValue(ValueDataMemberProperty);
-        set => this.SetValue(ValueDataMemberProperty, value);
-    }
+    public string? ArgumentDataMember { get; set; }
 
-    public string? DisplayName
-    {
-        get => (string?)this.GetValue(DisplayNameProperty);
-        set => this.SetValue(DisplayNameProperty, value);
-    }
+    public string? ValueDataMember { get; set; }
 
-    public SolidColorBrush? Brush
-    {
-        get => (SolidColorBrush?)this.GetValue(BrushProperty);
-        set => this.SetValue(BrushProperty, value);
-    }
+    public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
+
+    public SolidColorBrush? Brush { get; set; }
 }

@@ -1,11 +1,17 @@
 // Stand-in for DevExpress: chart diagram, panes, axes and series that only keep what the XAML gives them.
 using System.Collections.ObjectModel;
 using System.Windows;
+using System.Windows.Markup;
 
 namespace DevExpress.Xpf.Charts;
 
+[ContentProperty(nameof(Series))]
 public class XYDiagram2D : DependencyObject
 {
+    public ObservableCollection<Series> Series { get; } = [];
+
+    public AxisY2D? AxisY { get; set; }
+
     public ObservableCollection<Pane> Panes { get; } = [];
 
     public static readonly DependencyProperty SeriesPaneProperty =
@@ -15,8 +21,6 @@ public class XYDiagram2D : DependencyObject
         DependencyProperty.RegisterAttached("SeriesAxisY", typeof(SecondaryAxisY2D), typeof(XYDiagram2D));
 
     public ObservableCollection<SecondaryAxisY2D> SecondaryAxesY { get; } = [];
-
-    public ObservableCollection<Series> Series { get; } = [];
 
     public static Pane? GetSeriesPane(Series series) => (Pane?)series.GetValue(SeriesPaneProperty);
 

@@ -23,7 +23,7 @@ public class GridControl : DataGrid
         }
     }
 
-    // Shows the items' properties unless columns are given.
+    // Like DevExpress, a grid with declared columns shows only those.
     protected override void OnAutoGeneratingColumn(DataGridAutoGeneratingColumnEventArgs e)
     {
         e.Cancel = this.Columns.OfType<GridColumn>().Any();
