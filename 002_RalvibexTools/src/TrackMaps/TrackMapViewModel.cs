@@ -66,7 +66,11 @@ namespace Ralvibex.Tools.TrackMaps
         public bool EnableMapEditing
         {
             get => enableMapEditing;
-            set => SetProperty(ref enableMapEditing, value);
+            set
+            {
+                SetProperty(ref enableMapEditing, value);
+                MapEditorVisibility = value ? Visibility.Visible : Visibility.Hidden;
+            }
         }
 
         public ICommand EditMarker { get; }
@@ -251,6 +255,7 @@ namespace Ralvibex.Tools.TrackMaps
             dialog.DataContext = viewModel;
 
             viewModel.window = dialog;
+            viewModel.TrackName = SelectedTrack.Name;
             viewModel.TrackMarker = SelectedTrackMarker;
 
             var dialogResult = dialog.ShowDialog();
@@ -384,6 +389,8 @@ namespace Ralvibex.Tools.TrackMaps
         {
             trackGuide = TrackGuideRepository.GetTrackGuide(SelectedTrack.Id, SelectedCar.Id);
 
+            TrackCorners.Clear();
+
             if (trackGuide is null)
             {
                 NoGuideMessageVisibility = Visibility.Visible;
@@ -394,8 +401,6 @@ namespace Ralvibex.Tools.TrackMaps
 
             NoGuideMessageVisibility = Visibility.Hidden;
             TrackGuideVisibility = Visibility.Visible;
-
-            TrackCorners.Clear();
 
             foreach (var corner in trackGuide.Corners)
             {
@@ -464,10 +469,12 @@ namespace Ralvibex.Tools.TrackMaps
         {
             TrackMarkers.Clear();
 
-            if (SelectedTrack.TrackMarkers?.Any() is not true)
+            var trackMarkers = TrackGuideRepository.GetTrackMarkers(SelectedTrack.Id);
+
+            if (trackMarkers?.Any() is not true)
                 return;
 
-            foreach (var track in SelectedTrack.TrackMarkers)
+            foreach (var track in trackMarkers)
             {
                 TrackMarkers.Add(track);
             }

@@ -75,7 +75,6 @@ namespace Ralvibex.Tools.TrackMaps.TrackMarkers
                 Label = this.TrackMarker.Label;
                 Latitude = this.TrackMarker.Latitude;
                 Longitude = this.TrackMarker.Longitude;
-                TrackName = this.TrackName;
             }
         }
 
