@@ -31,5 +31,8 @@ public class LiveryManagerViewModel : ObservableObject
 
  public void Activate()
  {
+  ShowRalvibexCompatibilityPanelNotCompatible();
+  CustomCarsViewModel.LoadCustomCars();
+  CustomLiveriesViewModel.LoadCustomLiveries();
  }
 }

@@ -70,7 +70,7 @@ public class CustomCarsViewModel : ObservableObject
   LoadCustomCars();
  }
 
- private void LoadCustomCars()
+ internal void LoadCustomCars()
  {
   Cars.Clear();
   try

@@ -75,7 +75,7 @@ public class CustomLiveriesViewModel : ObservableObject
   }
  }
 
- private void LoadCustomLiveries()
+ internal void LoadCustomLiveries()
  {
   Liveries.Clear();
 
