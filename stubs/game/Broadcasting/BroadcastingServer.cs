@@ -22,6 +22,9 @@ public sealed class BroadcastingServer : IDisposable
     private Timer? simulation;
     private int nextConnectionId = 1;
 
+    /// <summary>The race this interface reports.</summary>
+    public RaceSimulation Race => race;
+
     private record Client(IPEndPoint EndPoint, bool IsReadOnly, Timer Updates);
 
     private BroadcastingServer(int port, string connectionPassword, string commandPassword, int tickMs)

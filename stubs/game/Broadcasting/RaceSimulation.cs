@@ -63,6 +63,12 @@ public class RaceSimulation
     public float SessionTimeMs => Tick * MsPerTick;
     public StubLap BestSessionLapOfAll { get; private set; } = StubLap.None;
 
+    /// <summary>Every completed lap with the session time at its end, in the order driven.</summary>
+    public List<(StubLap Lap, int FinishMs)> Laps { get; } = [];
+
+    /// <summary>Raised at the tick that ends the session.</summary>
+    public event Action<RaceSimulation>? Ended;
+
     public int FocusedCarIndex { get; set; }
     public string CameraSet { get; set; } = "Broadcast";
     public string Camera { get; set; } = "Main";
@@ -95,6 +101,7 @@ public class RaceSimulation
         {
             Phase = SessionOver;
             events.Add(new(SessionOverEvent, "Session over", now, 0));
+            Ended?.Invoke(this);
         }
         if (Tick == EndTick + 10)
             Phase = PostSession;
@@ -127,6 +134,7 @@ public class RaceSimulation
         var lapTime = (int)(finishMs - car.LapStartMs);
         car.Splits.Add(lapTime - car.Splits.Sum());
         car.LastLap = new StubLap(lapTime, car.Index, 0, [.. car.Splits]);
+        Laps.Add((car.LastLap, (int)finishMs));
         car.Splits.Clear();
         car.Spline -= 1;
         car.Laps++;

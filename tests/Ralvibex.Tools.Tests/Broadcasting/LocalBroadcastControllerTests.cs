@@ -26,7 +26,11 @@ public class LocalBroadcastControllerTests : IDisposable
         BroadcastLogWriter.Init();
     }
 
-    public void Dispose() => Directory.Delete(documents, true);
+    public void Dispose()
+    {
+        GameFolder.UseSample();
+        Directory.Delete(documents, true);
+    }
 
     [Fact]
     public async Task Start_DeliversTheSession_AndCommandsReachTheGame()

@@ -1,0 +1,41 @@
+using Microsoft.EntityFrameworkCore;
+using Ralvibex.Lib.Core;
+using Ralvibex.Tools.Core.Enums;
+using Ralvibex.Tools.Database;
+using Ralvibex.Tools.ResultFiles;
+
+namespace Ralvibex.Tools.Tests.ResultFiles;
+
+[Collection("Database")]
+public class ResultFileLoaderTests
+{
+    [Fact]
+    public void SyncImportsEachLocalResultFileOnce()
+    {
+        using var documents = new GameFolder.Copy();
+        var db = RalvibexToolsDbContext.CreateContext();
+        db.Sessions.ExecuteDelete();
+        db.SessionSyncLog.ExecuteDelete();
+
+        ResultFileLoader.SyncRecentResults();
+        ResultFileLoader.SyncRecentResults();
+
+        // the server result file is not a local session file
+        var sessions = ResultTrackerRepository.GetSessions();
+        Assert.Equal(["Hotlap", "Race"], sessions.Select(s => s.SessionType).Order());
+        Assert.All(sessions, s => Assert.Equal("Unknown", s.TrackName));
+        var race = sessions.Single(s => s.SessionType == "Race");
+        Assert.Equal((2, 4, 1), (race.FinishPosition, race.TotalLaps, race.InvalidLaps));
+
+        var leaderBoard = ResultTrackerRepository.GetLeaderBoard(race.Id);
+        Assert.Equal(["Sam Becker", "Alex Rivera"], leaderBoard.Select(l => l.DriverName));
+        Assert.Equal([TimingStatus.BestInSession, TimingStatus.PersonalBestInSession], leaderBoard.Select(l => l.BestTimingStatus));
+        Assert.Equal(leaderBoard[1].GapToLeader, 1500d.ToTimingString());
+
+        // the account's player drove car 1001; its first lap has the invalid flag
+        var playerLaps = ResultTrackerRepository.GetPlayerLaps(race.Id);
+        Assert.Equal([110044d, 108456d], playerLaps.Select(l => l.TimeMs));
+        Assert.Equal([false, true], playerLaps.Select(l => l.IsValid));
+        Assert.Equal(2, ResultTrackerRepository.GetLeaderBoardLaps(race.Id, 1002).Count);
+    }
+}
