@@ -96,7 +96,7 @@ internal class BroadcastMonitor : IDisposable
             return;
         }
 
-        broadcastingConnection.Stop();
+        broadcastingConnection?.Stop();
         subscriptionSink.Dispose();
         LogMessageAndSendNotification("Running maintenance on broadcasting data...");
         LapRecorderStatsMaintainer.Maintain();
@@ -295,6 +295,14 @@ internal class BroadcastMonitor : IDisposable
             return true;
         }
 
+        ShowBroadcastSettingsDialog();
+
+        return RalvibexCompatibilityChecker.HasValidBroadcastingSettings();
+    }
+
+    // Start runs on the status bar's timer thread; the dialog opens on the UI thread.
+    private static void ShowBroadcastSettingsDialog() => System.Windows.Application.Current.Dispatcher.Invoke(() =>
+    {
         BroadcastSettingsDialog broadcastSettingsDialog = new()
         {
             Owner = System.Windows.Application.Current.MainWindow
@@ -304,7 +312,5 @@ internal class BroadcastMonitor : IDisposable
             window = broadcastSettingsDialog
         };
         broadcastSettingsDialog.ShowDialog();
-
-        return RalvibexCompatibilityChecker.HasValidBroadcastingSettings();
-    }
+    });
 }

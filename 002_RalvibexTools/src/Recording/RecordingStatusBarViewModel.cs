@@ -138,6 +138,7 @@ public class RecordingStatusBarViewModel : ObservableObject
         subscriptionSink.Add(broadcastMonitor.CurrentSessionType.Subscribe(OnNextCurrentSessionType));
         subscriptionSink.Add(broadcastMonitor.CurrentSessionPhase.Subscribe(OnNextCurrentSessionPhase));
         subscriptionSink.Add(broadcastMonitor.CurrentTrackName.Subscribe(OnNextCurrentTrackName));
+        subscriptionSink.Add(broadcastMonitor.Notifications.Subscribe(message => NotificationProvider.ShowInfoAsync("Broadcasting", message)));
         if (broadcastMonitor.Start(enableDiagnosticsMode))
         {
             return true;
@@ -165,6 +166,7 @@ public class RecordingStatusBarViewModel : ObservableObject
     {
         telemetryMonitor = new TelemetryMonitor();
         subscriptionSink.Add(telemetryMonitor.IsConnected.Subscribe(OnNextTelemetryMonitorIsConnected));
+        subscriptionSink.Add(telemetryMonitor.Notifications.Subscribe(message => NotificationProvider.ShowInfoAsync("Telemetry", message)));
         telemetryMonitor.Start(enableDiagnosticsMode);
     }
 
