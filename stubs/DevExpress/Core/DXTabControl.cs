@@ -1,11 +1,18 @@
-// Stand-in for DevExpress: a WPF tab control that can hide and show its tabs.
+// Stand-in for DevExpress: a WPF tab control that can hide and show its tabs; its context menu lists the tabs to hide or show.
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media;
 
 namespace DevExpress.Xpf.Core;
 
 public class DXTabControl : TabControl
 {
+    public DXTabControl()
+    {
+        this.ContextMenu = new ContextMenu();
+        this.ContextMenuOpening += this.HandleContextMenuOpening;
+    }
+
     public event EventHandler<TabControlTabHiddenEventArgs>? TabHidden;
 
     public event EventHandler<TabControlTabShownEventArgs>? TabShown;
@@ -50,8 +57,60 @@ public class DXTabControl : TabControl
         }
 
         tab.Visibility = visibility;
+        if (visibility == Visibility.Collapsed && this.SelectedIndex == index)
+        {
+            this.SelectedItem = this.Items.OfType<TabItem>().FirstOrDefault(item => item.Visibility == Visibility.Visible);
+        }
+
         return true;
     }
+
+    // The menu opens on the tab headers only, not on the tabs' content.
+    private void HandleContextMenuOpening(object sender, ContextMenuEventArgs eventArgs)
+    {
+        var element = eventArgs.OriginalSource as DependencyObject;
+        while (element is Visual && element != this && element is not TabItem)
+        {
+            element = VisualTreeHelper.GetParent(element);
+        }
+
+        eventArgs.Handled = element is not TabItem;
+        if (!eventArgs.Handled)
+        {
+            this.FillHeaderMenu();
+        }
+    }
+
+    private void FillHeaderMenu()
+    {
+        this.ContextMenu.Items.Clear();
+        for (var index = 0; index < this.Items.Count; index++)
+        {
+            if (this.Items[index] is not TabItem tab)
+            {
+                continue;
+            }
+
+            var tabIndex = index;
+            var menuItem = new MenuItem { Header = tab.Header, IsCheckable = true, IsChecked = tab.Visibility == Visibility.Visible };
+            menuItem.Click += (sender, eventArgs) =>
+            {
+                if (menuItem.IsChecked)
+                {
+                    this.ShowTabItem(tabIndex);
+                }
+                else
+                {
+                    this.HideTabItem(tabIndex);
+                }
+            };
+            this.ContextMenu.Items.Add(menuItem);
+        }
+    }
+}
+
+public class DXTabItem : TabItem
+{
 }
 
 public class TabControlTabHiddenEventArgs(int tabIndex) : EventArgs
