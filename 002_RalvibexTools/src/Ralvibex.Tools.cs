@@ -35,6 +35,7 @@ public partial class App : System.Windows.Application
         if (AutoUpdater.IsUpdateAvailable())
         {
             AutoUpdater.Update();
+            Shutdown();
             return;
         }
 

@@ -73,6 +73,11 @@ public class LogViewerViewModel : ObservableObject
 
  private void LoadLogEntries()
  {
+  if (SelectedLogItem is null)
+  {
+   return;
+  }
+
   ShowBroadcastLog = SelectedLogItem.LogType == LogType.Broadcast;
   SelectedLogEntries = LogFileLoader.LoadLog(SelectedLogItem.FilePath);
   SelectedLogEntry = SelectedLogEntries.FirstOrDefault();

@@ -1,5 +1,4 @@
 using Ralvibex.Tools.Database;
-using DevExpress.Xpf.Core.Serialization;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;

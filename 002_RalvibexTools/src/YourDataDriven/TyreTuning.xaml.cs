@@ -1,4 +1,3 @@
-using Ralvibex.Tools.Core.Base;
 using System.Diagnostics;
 using System.Windows.Navigation;
 

@@ -78,6 +78,6 @@ internal static class NotificationProvider
             Type = notificationType,
         };
         
-        return notificationManager.ShowAsync(content);
+        return notificationManager.ShowAsync(content, "MainNotifications");
     }
 }

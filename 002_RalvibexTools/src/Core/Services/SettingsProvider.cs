@@ -15,6 +15,12 @@ internal static class SettingsProvider
     private static UserSettings currentSettings;
     internal static void AddHiddenTabIndex(int tabIndex)
     {
+        // The main window hides the stored tabs again at every start.
+        if (currentSettings.HiddenTabIndexes.Contains(tabIndex))
+        {
+            return;
+        }
+
         currentSettings.HiddenTabIndexes.Add(tabIndex);
         SaveCurrentSettings();
     }
