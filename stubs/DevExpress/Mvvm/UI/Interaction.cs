@@ -6,8 +6,9 @@ namespace DevExpress.Mvvm.UI.Interactivity;
 
 public static class Interaction
 {
-    public static readonly DependencyProperty BehaviorsProperty = DependencyProperty.RegisterAttached(
-        "Behaviors", typeof(BehaviorCollection), typeof(Interaction), new PropertyMetadata(null));
+    // Registered under another name, so that XAML goes through GetBehaviors rather than straight to the property.
+    private static readonly DependencyProperty BehaviorsProperty = DependencyProperty.RegisterAttached(
+        "ShadowBehaviors", typeof(BehaviorCollection), typeof(Interaction), new PropertyMetadata(null));
 
     // XAML adds the behaviours to the collection this returns, so it is made on first use.
     public static BehaviorCollection GetBehaviors(DependencyObject element)
