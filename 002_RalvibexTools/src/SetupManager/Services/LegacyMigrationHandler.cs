@@ -38,6 +38,12 @@ internal static class LegacyMigrationHandler
 
         LogWriter.LogDebug($"Found {files.Length} legacy version files");
 
+        ImportLegacyVersions();
+    }
+
+    // Apart from the checks above, which run without a window (and so where WPF cannot load).
+    private static void ImportLegacyVersions()
+    {
         // Ask user for import
         var result = MessageBox.Show("RALVIBEX Tools has detected you have used RALVIBEX Setup Manager previously.  Do you want to import the version history?", "RALVIBEX Setup Manager Detected", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes);
         if (result != MessageBoxResult.Yes)
