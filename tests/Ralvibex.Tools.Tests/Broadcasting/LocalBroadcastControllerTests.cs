@@ -13,24 +13,20 @@ using Ralvibex.Tools.Core.Exceptions;
 namespace Ralvibex.Tools.Tests.Broadcasting;
 
 /// <summary>
-/// The game's folder is found through XDG_DOCUMENTS_DIR; tests run one at a time (TestAppData).
+/// The game's folder is found through XDG_DOCUMENTS_DIR, here an empty temporary folder.
 /// </summary>
+[Collection(GameFolder.Name)]
 public class LocalBroadcastControllerTests : IDisposable
 {
-    private readonly string documents = Directory.CreateTempSubdirectory().FullName;
+    private readonly GameFolder.Copy documents = new(empty: true);
     private readonly int port = FreePort();
 
     public LocalBroadcastControllerTests()
     {
-        Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", documents);
         BroadcastLogWriter.Init();
     }
 
-    public void Dispose()
-    {
-        GameFolder.UseSample();
-        Directory.Delete(documents, true);
-    }
+    public void Dispose() => documents.Dispose();
 
     [Fact]
     public async Task Start_DeliversTheSession_AndCommandsReachTheGame()
@@ -87,7 +83,7 @@ public class LocalBroadcastControllerTests : IDisposable
     /// <summary>
     /// Written as the game writes it: UTF-16 with a byte order mark.
     /// </summary>
-    private static void WriteSettings(int listenerPort)
+    internal static void WriteSettings(int listenerPort)
     {
         var path = RalvibexPathProvider.BroadcastingSettingsFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -96,7 +92,7 @@ public class LocalBroadcastControllerTests : IDisposable
             Encoding.Unicode);
     }
 
-    private static int FreePort()
+    internal static int FreePort()
     {
         using var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
         return ((IPEndPoint)probe.Client.LocalEndPoint!).Port;
