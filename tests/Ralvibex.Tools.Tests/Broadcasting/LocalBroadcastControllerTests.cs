@@ -83,7 +83,7 @@ public class LocalBroadcastControllerTests : IDisposable
     /// <summary>
     /// Written as the game writes it: UTF-16 with a byte order mark.
     /// </summary>
-    private static void WriteSettings(int listenerPort)
+    internal static void WriteSettings(int listenerPort)
     {
         var path = RalvibexPathProvider.BroadcastingSettingsFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -92,7 +92,7 @@ public class LocalBroadcastControllerTests : IDisposable
             Encoding.Unicode);
     }
 
-    private static int FreePort()
+    internal static int FreePort()
     {
         using var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
         return ((IPEndPoint)probe.Client.LocalEndPoint!).Port;
