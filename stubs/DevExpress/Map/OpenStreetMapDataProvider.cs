@@ -1,9 +1,11 @@
-// Stand-in for DevExpress: the OpenStreetMap tile source; it requests no tiles, WebRequest is raised by RaiseWebRequest.
+// Stand-in for DevExpress: the OpenStreetMap tile source; it requests no tiles, so WebRequest never fires.
 namespace DevExpress.Xpf.Map;
 
 public class OpenStreetMapDataProvider
 {
-    public event EventHandler<MapWebRequestEventArgs>? WebRequest;
-
-    public void RaiseWebRequest(MapWebRequestEventArgs eventArgs) => this.WebRequest?.Invoke(this, eventArgs);
+    public event EventHandler<MapWebRequestEventArgs>? WebRequest
+    {
+        add { }
+        remove { }
+    }
 }
