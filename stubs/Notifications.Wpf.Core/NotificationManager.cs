@@ -7,8 +7,8 @@ public class NotificationManager
 {
     private static readonly TimeSpan ExpirationTime = TimeSpan.FromSeconds(5);
 
-    // With no area name, the first area on screen is used; with no area on screen, nothing is shown.
-    public Task ShowAsync(object content, string areaName = "")
+    // With no area of that name on screen, nothing is shown.
+    public Task ShowAsync(object content, string areaName)
     {
         var area = NotificationArea.Find(areaName);
         if (area == null)

@@ -27,7 +27,7 @@ public class NotificationArea : ItemsControl
     {
         lock (Areas)
         {
-            return Areas.FirstOrDefault(area => string.IsNullOrEmpty(areaName) || area.areaName == areaName);
+            return Areas.FirstOrDefault(area => area.areaName == areaName);
         }
     }
 
