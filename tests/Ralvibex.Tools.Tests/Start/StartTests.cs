@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using NLog;
 using Ralvibex.Tools.Core.Broadcasting;
@@ -19,7 +18,7 @@ public class StartTests
     {
         var previous = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("ralvibex-start-").FullName);
-        typeof(SettingsProvider).GetField("currentSettings", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
+        TestAppData.RestartSettings();
         try
         {
             // App.OnStartup's steps that need no window, in its order.
