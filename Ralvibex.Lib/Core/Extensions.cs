@@ -1,4 +1,4 @@
-using Ralvibex.Lib.Core.Models.RaceResult;
+using Ralvibex.Lib.Broadcasting.Enums;
 
 namespace Ralvibex.Lib.Core;
 
@@ -35,17 +35,21 @@ public static partial class Extensions
     /// </summary>
     public static int ValidatedValue(this int milliseconds) => milliseconds == int.MaxValue ? 0 : milliseconds;
 
-    public static string ToFriendlyName(this ResultSessionType sessionType) =>
+    /// <summary>
+    /// The session type's display name, for broadcast sessions and local result files alike. Practice
+    /// must read exactly "Practice": the app filters stored sessions by that text.
+    /// </summary>
+    public static string ToFriendlyName(this RaceSessionType sessionType) =>
         sessionType switch
         {
-            ResultSessionType.Practice => "Practice",
-            ResultSessionType.Qualifying => "Qualifying",
-            ResultSessionType.Superpole => "Superpole",
-            ResultSessionType.Race => "Race",
-            ResultSessionType.Hotlap => "Hotlap",
-            ResultSessionType.Hotstint => "Hotstint",
-            ResultSessionType.HotlapSuperpole => "Hotlap Superpole",
-            ResultSessionType.Replay => "Replay",
+            RaceSessionType.Practice => "Practice",
+            RaceSessionType.Qualifying => "Qualifying",
+            RaceSessionType.Superpole => "Superpole",
+            RaceSessionType.Race => "Race",
+            RaceSessionType.Hotlap => "Hotlap",
+            RaceSessionType.Hotstint => "Hotstint",
+            RaceSessionType.HotlapSuperpole => "Hotlap Superpole",
+            RaceSessionType.Replay => "Replay",
             _ => sessionType.ToString()
         };
 }

@@ -1,24 +1,10 @@
 namespace Ralvibex.Lib.Broadcasting.Enums;
 
 /// <summary>
-/// Display names of the broadcast session type and phase. Practice must read exactly "Practice":
-/// the app filters stored sessions by that text.
+/// Display names of the broadcast session phase (the session type's are in <see cref="Core.Extensions" />).
 /// </summary>
 public static class BroadcastingEnumExtensions
 {
-    public static string ToFriendlyName(this RaceSessionType sessionType) => sessionType switch
-    {
-        RaceSessionType.Practice => "Practice",
-        RaceSessionType.Qualifying => "Qualifying",
-        RaceSessionType.Superpole => "Superpole",
-        RaceSessionType.Race => "Race",
-        RaceSessionType.Hotlap => "Hotlap",
-        RaceSessionType.Hotstint => "Hotstint",
-        RaceSessionType.HotlapSuperpole => "Hotlap Superpole",
-        RaceSessionType.Replay => "Replay",
-        _ => sessionType.ToString()
-    };
-
     public static string ToFriendlyName(this SessionPhase phase) => phase switch
     {
         SessionPhase.None => "None",

@@ -1,5 +1,8 @@
 namespace Ralvibex.Lib.Broadcasting.Enums;
 
+/// <summary>
+/// The game's session types, as it broadcasts them and writes them in local result files.
+/// </summary>
 public enum RaceSessionType
 {
     Practice = 0,

@@ -1,3 +1,5 @@
+using Ralvibex.Lib.Broadcasting.Enums;
+
 namespace Ralvibex.Lib.Core.Models.RaceResult;
 
 /// <summary>
@@ -5,7 +7,7 @@ namespace Ralvibex.Lib.Core.Models.RaceResult;
 /// </summary>
 public class SessionDef
 {
-    public ResultSessionType SessionType { get; set; }
+    public RaceSessionType SessionType { get; set; }
 
     public DayOfWeek RaceDay { get; set; }
 
