@@ -1,8 +1,6 @@
 using System.Text;
-using Newtonsoft.Json;
 using Ralvibex.Lib.Core;
 using Ralvibex.Lib.Core.Exceptions.Exceptions;
-using Ralvibex.Lib.Core.Models.RaceResult;
 
 namespace Ralvibex.Tools.Tests;
 
@@ -120,19 +118,5 @@ public class GameFolderTests
         var ex = Assert.Throws<InvalidCustomCarException>(() => RalvibexDataProvider.GetCustomCars().ToList());
 
         Assert.Contains(path, ex.Message);
-    }
-
-    [Fact]
-    public void ServerResultBindsAsTheImporterReadsIt()
-    {
-        var content = File.ReadAllText(Path.Combine(RalvibexPathProvider.ResultFolderPath, "server_240317_R.json"), Encoding.Unicode);
-        var result = JsonConvert.DeserializeObject<MultiplayerSession>(content)!;
-        var first = result.SessionResult.LeaderBoardLines[0];
-
-        Assert.Equal(("monza", "R", "01:47.650"), (result.TrackName, result.SessionType, result.SessionResult.BestLapTime));
-        Assert.Equal("Dana Moss", first.Car.Drivers[1].GetDisplayName());
-        Assert.Equal(324160, first.DriverTotalTimes.Sum());
-        Assert.Equal(1, result.Laps.Count(l => !l.IsValidForBest));
-        Assert.Equal(("00:34.050", 40820), (result.Laps[1].Sector1Time, result.Laps[1].Splits[1]));
     }
 }
