@@ -3,10 +3,9 @@ using Ralvibex.Lib.Broadcasting.Enums;
 namespace Ralvibex.Lib.Core;
 
 /// <summary>
-/// Formatting helpers for times and names shown to the user. Partial, so the other parts of the
-/// library can add their own.
+/// Formatting helpers for times and names shown to the user.
 /// </summary>
-public static partial class Extensions
+public static class Extensions
 {
     /// <summary>
     /// Formats milliseconds as mm:ss.fff (e.g. 00:00.000, 01:23.456), with the hours in front from
