@@ -1,12 +1,11 @@
-using Ralvibex.Lib.Core.Models.RaceResult;
+using Ralvibex.Lib.Broadcasting.Enums;
 
 namespace Ralvibex.Lib.Core;
 
 /// <summary>
-/// Formatting helpers for times and names shown to the user. Partial, so the other parts of the
-/// library can add their own.
+/// Formatting helpers for times and names shown to the user.
 /// </summary>
-public static partial class Extensions
+public static class Extensions
 {
     /// <summary>
     /// Formats milliseconds as mm:ss.fff (e.g. 00:00.000, 01:23.456), with the hours in front from
@@ -35,17 +34,21 @@ public static partial class Extensions
     /// </summary>
     public static int ValidatedValue(this int milliseconds) => milliseconds == int.MaxValue ? 0 : milliseconds;
 
-    public static string ToFriendlyName(this ResultSessionType sessionType) =>
+    /// <summary>
+    /// The session type's display name, for broadcast sessions and local result files alike. Practice
+    /// must read exactly "Practice": the app filters stored sessions by that text.
+    /// </summary>
+    public static string ToFriendlyName(this RaceSessionType sessionType) =>
         sessionType switch
         {
-            ResultSessionType.Practice => "Practice",
-            ResultSessionType.Qualifying => "Qualifying",
-            ResultSessionType.Superpole => "Superpole",
-            ResultSessionType.Race => "Race",
-            ResultSessionType.Hotlap => "Hotlap",
-            ResultSessionType.Hotstint => "Hotstint",
-            ResultSessionType.HotlapSuperpole => "Hotlap Superpole",
-            ResultSessionType.Replay => "Replay",
+            RaceSessionType.Practice => "Practice",
+            RaceSessionType.Qualifying => "Qualifying",
+            RaceSessionType.Superpole => "Superpole",
+            RaceSessionType.Race => "Race",
+            RaceSessionType.Hotlap => "Hotlap",
+            RaceSessionType.Hotstint => "Hotstint",
+            RaceSessionType.HotlapSuperpole => "Hotlap Superpole",
+            RaceSessionType.Replay => "Replay",
             _ => sessionType.ToString()
         };
 }
