@@ -8,7 +8,5 @@ namespace Ralvibex.Tools.SetupManager.SetupFileViewer;
 /// </summary>
 public class SetupFileViewModel(string filePath)
 {
-    public string FilePath { get; } = filePath;
-
     public SetupFile SetupFile { get; } = SetupFileProvider.GetSetupFile(filePath);
 }
