@@ -56,7 +56,14 @@ internal sealed class SharedMemoryPage : IDisposable
             return false;
         }
 
-        view.ReadArray(0, buffer, 0, (int)Math.Min(buffer.Length, view.Capacity));
+        // The game rewrites a page in place, its packetId first: a copy during a write is taken again.
+        var length = (int)Math.Min(buffer.Length, view.Capacity);
+        do
+        {
+            view.ReadArray(0, buffer, 0, length);
+        }
+        while (BitConverter.ToInt32(buffer, 0) != view.ReadInt32(0));
+
         return true;
     }
 
