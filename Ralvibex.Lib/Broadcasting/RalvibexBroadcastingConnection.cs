@@ -123,7 +123,7 @@ public class RalvibexBroadcastingConnection(
                 HandleRealtimeCarUpdate(RealtimeReader.ReadRealtimeCarUpdate(reader));
                 break;
             case InboundMessageType.EntryList:
-                entryList = EntryReader.ReadEntryList(reader).ToDictionary(index => index, _ => (CarInfo?)null);
+                entryList = EntryReader.ReadEntryList(reader).ToDictionary(index => index, index => entryList.GetValueOrDefault(index));
                 break;
             case InboundMessageType.EntryListCar:
                 var carInfo = EntryReader.ReadEntryListCar(reader);

@@ -109,7 +109,7 @@ public static class LocalBroadcastController
         // Published before disposing, since once the subscriptions are gone no later state change
         // reaches IsConnected.
         isConnectedSubject.OnNext(false);
-        subscriptionSink.Dispose();
+        subscriptionSink.Clear();
         broadcastingConnection?.Dispose();
 
         broadcastingConnection = null;

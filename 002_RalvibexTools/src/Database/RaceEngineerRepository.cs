@@ -30,13 +30,13 @@ public static class RaceEngineerRepository
     }
 
     /// <summary>
-    /// The number of telemetry laps of a car on a track; invalid laps count only when <paramref name="includeInvalidLaps"/> is set.
+    /// The number of finished telemetry laps of a car on a track; invalid laps count only when <paramref name="includeInvalidLaps"/> is set.
     /// </summary>
     public static int GetLapCount(string trackName, string carName, bool includeInvalidLaps)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetLapCount));
         return RalvibexToolsDbContext.CreateContext().TelemetryLaps
-            .Count(l => l.TrackName == trackName && l.CarName == carName && (includeInvalidLaps || !l.IsInvalid));
+            .Count(l => l.TrackName == trackName && l.CarName == carName && l.LapTimeMs > 0 && (includeInvalidLaps || !l.IsInvalid));
     }
 
     /// <summary>

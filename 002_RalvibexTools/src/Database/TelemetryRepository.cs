@@ -67,7 +67,7 @@ public static class TelemetryRepository
     }
 
     /// <summary>
-    /// The newest laps of a car on a track, at most <paramref name="previewLapCount"/>.
+    /// The newest finished laps of a car on a track, at most <paramref name="previewLapCount"/>.
     /// </summary>
     public static List<TelemetryLap> GetTelemetryLaps(string trackName, string carName, int previewLapCount, bool includeInvalidLaps)
     {
@@ -128,7 +128,7 @@ public static class TelemetryRepository
     private static List<TelemetryLap> GetRecentLaps(string trackName, string carName, bool includeInvalidLaps, int count)
     {
         return RalvibexToolsDbContext.CreateContext().TelemetryLaps
-            .Where(l => l.TrackName == trackName && l.CarName == carName && (includeInvalidLaps || !l.IsInvalid))
+            .Where(l => l.TrackName == trackName && l.CarName == carName && l.LapTimeMs > 0 && (includeInvalidLaps || !l.IsInvalid))
             .OrderByDescending(l => l.Timestamp)
             .Take(count)
             .ToList();

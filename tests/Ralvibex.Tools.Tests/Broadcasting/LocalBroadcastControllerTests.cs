@@ -29,7 +29,7 @@ public class LocalBroadcastControllerTests : IDisposable
     public void Dispose() => documents.Dispose();
 
     [Fact]
-    public async Task Start_DeliversTheSession_AndCommandsReachTheGame()
+    public async Task Start_DeliversTheSession_AndCommandsReachTheGame_AgainAfterStop()
     {
         WriteSettings(port);
         using var game = BroadcastingServer.Start(port, "secret", "command");
@@ -54,6 +54,21 @@ public class LocalBroadcastControllerTests : IDisposable
             await Next(LocalBroadcastController.ActiveCamera, c => c == new ActiveCameraInfo("Onboard", "Chase", 1));
             LocalBroadcastController.SetHudPage("Broadcasting");
             await Next(LocalBroadcastController.ActiveHudPage, page => page == "Broadcasting");
+        }
+        finally
+        {
+            LocalBroadcastController.Stop();
+        }
+
+        // Started again against a new race: its session comes through after the ones already replayed.
+        game.Dispose();
+        using var nextGame = BroadcastingServer.Start(port, "secret", "command", 1000);
+        var replayed = new List<SessionInfo>();
+        LocalBroadcastController.Session.Subscribe(replayed.Add).Dispose();
+        LocalBroadcastController.Start("Tests");
+        try
+        {
+            Assert.Equal(new SessionInfo("Race", "Pre-Session"), await Next(LocalBroadcastController.Session.Skip(replayed.Count)));
         }
         finally
         {

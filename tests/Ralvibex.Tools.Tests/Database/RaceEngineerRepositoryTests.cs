@@ -22,6 +22,7 @@ public class RaceEngineerRepositoryTests
         TelemetryRepositoryTests.AddLap("Imola", "Honda NSX GT3 Evo", DateTime.Now);
         TelemetryRepositoryTests.AddLap("Imola", "Honda NSX GT3 Evo", DateTime.Now, isInvalid: true);
         TelemetryRepositoryTests.AddLap("Imola", "Lexus RC F GT3", DateTime.Now);
+        TelemetryRepository.AddTelemetryLap(new TelemetryLap { TrackName = "Imola", CarName = "Honda NSX GT3 Evo", Timestamp = DateTime.Now }); // still being recorded
 
         Assert.Equal(1, RaceEngineerRepository.GetLapCount("Imola", "Honda NSX GT3 Evo", false));
         Assert.Equal(2, RaceEngineerRepository.GetLapCount("Imola", "Honda NSX GT3 Evo", true));

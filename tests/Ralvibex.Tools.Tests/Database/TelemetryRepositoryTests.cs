@@ -52,6 +52,8 @@ public class TelemetryRepositoryTests
         var latest = AddLap("Monza", "BMW M4 GT3", new DateTime(2024, 5, 3));
         AddLap("Monza", "Ferrari 296 GT3", new DateTime(2024, 5, 4));
         AddLap("Spa", "BMW M4 GT3", new DateTime(2024, 5, 5));
+        // Stored as the recorder stores a lap when it starts: no lap time until it ends.
+        var recording = TelemetryRepository.AddTelemetryLap(new TelemetryLap { TrackName = "Monza", CarName = "BMW M4 GT3", Timestamp = new DateTime(2024, 5, 6) });
 
         Assert.Equal(new[] { latest.Id, first.Id }, TelemetryRepository.GetTelemetryLaps("Monza", "BMW M4 GT3", 5, false).Select(l => l.Id));
         Assert.Equal(new[] { latest.Id, invalid.Id }, TelemetryRepository.GetRecentTelemetryLaps("Monza", "BMW M4 GT3", true, 2).Select(l => l.Id));
@@ -59,7 +61,7 @@ public class TelemetryRepositoryTests
         var db = RalvibexToolsDbContext.CreateContext();
         var monza = db.Tracks.Single(t => t.Name == "Monza").Id;
         var m4 = db.Cars.Single(c => c.Name == "BMW M4 GT3").Id;
-        Assert.Equal(new[] { latest.Id, invalid.Id, first.Id }, TelemetryRepository.GetTelemetryLaps(monza, m4).Select(l => l.Id));
+        Assert.Equal(new[] { recording.Id, latest.Id, invalid.Id, first.Id }, TelemetryRepository.GetTelemetryLaps(monza, m4).Select(l => l.Id));
     }
 
     [Fact]
