@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Database.Entities;
 using Ralvibex.Tools.Database.EntityConfigurations;
-using System.Reflection;
 using Ralvibex.Tools.Core.Services;
 
 namespace Ralvibex.Tools.Database

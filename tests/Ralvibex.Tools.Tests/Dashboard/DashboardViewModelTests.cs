@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Dashboard;
 using Ralvibex.Tools.Database;
+using Ralvibex.Tools.Database.Entities;
 using Ralvibex.Tools.Dashboard.LapTimeProgression;
 using Ralvibex.Tools.Tests.Database;
 
@@ -23,9 +24,9 @@ public class DashboardViewModelTests
         db.TelemetryLaps.ExecuteDelete();
         db.BroadcastSessions.ExecuteDelete();
 
-        DashboardRepositoryTests.AddSession("Race", "Monza", (Player, Car, 100000), (Player, Car, 102000), ("Rival", Car, 95000));
-        DashboardRepositoryTests.AddSession("Qualifying", "Monza", (Player, Car, 99000));
-        DashboardRepositoryTests.AddSession("Practice", "Monza", (Player, Car, 97000));
+        AddSession("Race", "Monza", (Player, Car, 100000), (Player, Car, 102000), ("Rival", Car, 95000));
+        AddSession("Qualifying", "Monza", (Player, Car, 99000));
+        AddSession("Practice", "Monza", (Player, Car, 97000));
         TelemetryRepositoryTests.AddLap("Monza", Car, new DateTime(2024, 6, 2), sector3TimeMs: 10000, driverName: Player);
         TelemetryRepositoryTests.AddLap("Monza", Car, new DateTime(2024, 6, 1), sector3TimeMs: 12000, driverName: Player);
         TelemetryRepositoryTests.AddLap("Monza", Car, new DateTime(2024, 6, 3), isInvalid: true, sector3TimeMs: 5000, driverName: Player);
@@ -54,7 +55,7 @@ public class DashboardViewModelTests
         var race = Assert.Single(dashboard.RaceStatsViewModel.RaceStats);
         Assert.Equal(("Monza", 1, 2, "01:40.000", "01:41.000"), (race.TrackName, race.Races, race.Laps, race.BestLapTime, race.AverageLapTime));
 
-        DashboardRepositoryTests.AddSession("Race", "Monza", (Player, Car, 98500));
+        AddSession("Race", "Monza", (Player, Car, 98500));
         dashboard.Refresh();
 
         Assert.Equal(2, dashboard.RaceStatsViewModel.RaceStats.Single().Races);
@@ -94,5 +95,25 @@ public class DashboardViewModelTests
         Assert.True(dashboard.ShowRalvibexCompatibilityPanel);
         Assert.False(dashboard.ShowPanels);
         Assert.Null(dashboard.RaceStatsViewModel.RaceStats);
+    }
+
+    internal static BroadcastSession AddSession(string sessionType, string trackName, params (string Driver, string Car, double TimeMs)[] laps)
+    {
+        var session = BroadcastingRepository.AddBroadcastSession(new BroadcastSession { SessionType = sessionType, TrackName = trackName, TimeStamp = DateTimeOffset.Now });
+        foreach (var lap in laps)
+        {
+            BroadcastingRepository.AddBroadcastLap(new BroadcastLap
+            {
+                SessionId = session.Id,
+                DriverName = lap.Driver,
+                CarName = lap.Car,
+                TimeMs = lap.TimeMs,
+                Sector1TimeMs = 30000,
+                Sector2TimeMs = 30000,
+                Sector3TimeMs = (long)lap.TimeMs - 60000
+            });
+        }
+
+        return session;
     }
 }

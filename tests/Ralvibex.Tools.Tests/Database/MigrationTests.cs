@@ -65,10 +65,15 @@ public class MigrationTests
         }));
     }
 
-    private static List<string> Rows(SqliteConnection connection, string sql)
+    private static List<string> Rows(SqliteConnection connection, string sql, string? table = null)
     {
         using var command = connection.CreateCommand();
         command.CommandText = sql;
+        if (table != null)
+        {
+            command.Parameters.AddWithValue("$table", table);
+        }
+
         using var reader = command.ExecuteReader();
         var rows = new List<string>();
         while (reader.Read())
@@ -97,9 +102,9 @@ public class MigrationTests
         {
             var name = table.Split('|')[0];
             schema.Add($"{name} {table.Contains("AUTOINCREMENT")} {string.Join(",", Regex.Matches(table, "CONSTRAINT \"(\\w+)\"").Select(m => m.Groups[1].Value).Order())}");
-            schema.AddRange(Rows(connection, $"SELECT name, type, \"notnull\", pk FROM pragma_table_info('{name}') ORDER BY name"));
-            schema.AddRange(Rows(connection, $"SELECT \"table\", \"from\", \"to\", on_delete FROM pragma_foreign_key_list('{name}') ORDER BY \"from\""));
-            schema.AddRange(Rows(connection, $"SELECT il.name, il.\"unique\", ii.name FROM pragma_index_list('{name}') il, pragma_index_info(il.name) ii WHERE il.origin = 'c' ORDER BY il.name"));
+            schema.AddRange(Rows(connection, "SELECT name, type, \"notnull\", pk FROM pragma_table_info($table) ORDER BY name", name));
+            schema.AddRange(Rows(connection, "SELECT \"table\", \"from\", \"to\", on_delete FROM pragma_foreign_key_list($table) ORDER BY \"from\"", name));
+            schema.AddRange(Rows(connection, "SELECT il.name, il.\"unique\", ii.name FROM pragma_index_list($table) il, pragma_index_info(il.name) ii WHERE il.origin = 'c' ORDER BY il.name", name));
         }
 
         return schema;

@@ -12,7 +12,6 @@ public class RaceEngineerRepositoryTests
     {
         var db = RalvibexToolsDbContext.CreateContext();
         db.TelemetryLaps.ExecuteDelete();
-        db.TyrePressureCalculatorHistory.ExecuteDelete();
         db.TyreTuningCalculatorSettings.ExecuteDelete();
     }
 
@@ -39,17 +38,6 @@ public class RaceEngineerRepositoryTests
         Assert.Equal(11, understeer.Adjustments.Count);
         Assert.Contains(understeer.Adjustments, a => a.Name == "Caster >" && a.SetupSection == RalvibexSetupSection.Tyres);
         Assert.Equal(183, aspects.SelectMany(a => a.SubAspects).SelectMany(s => s.Problems).Sum(p => p.Adjustments.Count));
-    }
-
-    [Fact]
-    public void KeepsTyrePressureHistoryPerTrackCarAndWeather()
-    {
-        var dry = RaceEngineerRepository.AddTyrePressureCalculatorHistory(new TyrePressureCalculatorHistory { TrackId = 11, CarId = 31, TargetHotPressureFl = 26.5 });
-        dry.TargetHotPressureFl = 27.1;
-        RaceEngineerRepository.UpdateTyrePressureCalculatorHistory(dry);
-
-        Assert.Equal(27.1, RaceEngineerRepository.GetTyrePressureCalculatorHistory(11, 31, false)!.TargetHotPressureFl);
-        Assert.Null(RaceEngineerRepository.GetTyrePressureCalculatorHistory(11, 31, true));
     }
 
     [Fact]

@@ -2,7 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Core.Services;
 using Ralvibex.Tools.Database;
 using Ralvibex.Tools.MyLaps;
-using Ralvibex.Tools.Tests.Database;
+using Ralvibex.Tools.Tests.Dashboard;
 
 namespace Ralvibex.Tools.Tests.MyLaps;
 
@@ -24,7 +24,7 @@ public class MyLapsTests
     {
         SettingsProvider.GetSettings();
         SettingsProvider.AddPlayerAlias("AR Racing");
-        DashboardRepositoryTests.AddSession("Race", "Spa", ("Alex Rivera", Car, 140000), ("AR Racing", Car, 141000), ("Someone Else", Car, 139000));
+        DashboardViewModelTests.AddSession("Race", "Spa", ("Alex Rivera", Car, 140000), ("AR Racing", Car, 141000), ("Someone Else", Car, 139000));
 
         var myLaps = new MyLapsViewViewModel();
 
@@ -42,7 +42,7 @@ public class MyLapsTests
     [Fact]
     public void AddingAnAliasMovesThatNamesLapsIntoMyLaps()
     {
-        DashboardRepositoryTests.AddSession("Race", "Spa", ("Alex Rivera", Car, 140000), ("Alex R.", Car, 142000), ("Other Driver", Car, 139000));
+        DashboardViewModelTests.AddSession("Race", "Spa", ("Alex Rivera", Car, 140000), ("Alex R.", Car, 142000), ("Other Driver", Car, 139000));
         var findMyLaps = new FindMyLapsViewViewModel();
         var myLaps = new MyLapsViewViewModel();
         findMyLaps.AliasAdded += myLaps.Update;

@@ -37,5 +37,11 @@ public class ResultFileLoaderTests
         Assert.Equal([110044d, 108456d], playerLaps.Select(l => l.TimeMs));
         Assert.Equal([false, true], playerLaps.Select(l => l.IsValid));
         Assert.Equal(2, ResultTrackerRepository.GetLeaderBoardLaps(race.Id, 1002).Count);
+
+        // newest result file first; a track the user sets is kept
+        Assert.Equal(sessions.OrderByDescending(s => s.FileTimeStamp).Select(s => s.Id), sessions.Select(s => s.Id));
+        race.TrackName = "Kyalami";
+        ResultTrackerRepository.UpdateSession(race);
+        Assert.Equal("Kyalami", ResultTrackerRepository.GetSessions().Single(s => s.Id == race.Id).TrackName);
     }
 }

@@ -36,20 +36,20 @@ internal static class LogCleaner
 
     private static void CleanApplicationLogs(IList<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings.LogSettings.ApplicationLogsToKeep, "application-");
+        CleanLogs(allLogFiles, settings, "application-");
 
         // legacy logs
-        CleanLogs(allLogFiles, settings.LogSettings.ApplicationLogsToKeep, "log-");
+        CleanLogs(allLogFiles, settings, "log-");
     }
 
     private static void CleanBroadcastLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "broadcasting-");
+        CleanLogs(allLogFiles, settings, "broadcasting-");
     }
 
     private static void CleanDatabaseLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "database-");
+        CleanLogs(allLogFiles, settings, "database-");
     }
 
     /// <summary>
@@ -57,8 +57,9 @@ internal static class LogCleaner
     /// "server-" files and a keep count of 5 leaves the 5 newest and deletes 2. A keep count of 0
     /// or less deletes every matching file.
     /// </summary>
-    private static void CleanLogs(IEnumerable<string> allLogFiles, int logsToKeep, string prefix)
+    private static void CleanLogs(IEnumerable<string> allLogFiles, UserSettings settings, string prefix)
     {
+        var logsToKeep = prefix is "application-" or "log-" ? settings.LogSettings.ApplicationLogsToKeep : settings.LogSettings.LapRecorderLogsToKeep;
         var logsWithDates = allLogFiles.Where(f => Path.GetFileName(f).StartsWith(prefix))
                                        .Select(f => new { FilePath = f, CreatedDate = File.GetCreationTimeUtc(f) })
                                        .OrderByDescending(f => f.CreatedDate)
@@ -79,11 +80,11 @@ internal static class LogCleaner
 
     private static void CleanServerLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "server-");
+        CleanLogs(allLogFiles, settings, "server-");
     }
 
     private static void CleanTelemetryLogs(IEnumerable<string> allLogFiles, UserSettings settings)
     {
-        CleanLogs(allLogFiles, settings.LogSettings.LapRecorderLogsToKeep, "telemetry-");
+        CleanLogs(allLogFiles, settings, "telemetry-");
     }
 }
