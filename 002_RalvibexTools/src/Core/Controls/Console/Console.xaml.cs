@@ -18,7 +18,7 @@ public partial class Console : UserControl
     {
         if (eventArgs.ExtentHeightChange == 0)
             // user scroll event
-            autoScroll = ScrollViewer.VerticalOffset <= ScrollViewer.ScrollableHeight;
+            autoScroll = ScrollViewer.VerticalOffset >= ScrollViewer.ScrollableHeight;
 
         if (autoScroll && eventArgs.ExtentHeightChange != 0)
             // content scroll event
