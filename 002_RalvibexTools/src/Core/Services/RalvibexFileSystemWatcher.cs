@@ -140,9 +140,18 @@ internal static class RalvibexFileSystemWatcher
                                FileType = GetFileType(fullPath),
                            };
 
-        // Only setup and result activity is published. Any other file type is dropped here.
+        // Only setup, result, car, driver and livery activity is published. Any other file type is dropped here.
         switch (fileActivity.FileType)
         {
+            case RalvibexFileType.Car:
+                carFileActivitySubject.OnNext(fileActivity);
+                break;
+            case RalvibexFileType.Driver:
+                driverFileActivitySubject.OnNext(fileActivity);
+                break;
+            case RalvibexFileType.Livery:
+                liveryFileActivitySubject.OnNext(fileActivity);
+                break;
             case RalvibexFileType.Setup:
                 setupFileActivitySubject.OnNext(fileActivity);
                 break;
