@@ -101,7 +101,7 @@ public class LapTimeProgressionViewModel : ObservableObject
         Car? selectedCar = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
         // Use last selected car, or default to first car.
-        SelectedCar = selectedCar ?? Cars[0];
+        SelectedCar = selectedCar ?? Cars.FirstOrDefault();
     }
 
     private void LoadChartData()
@@ -151,7 +151,7 @@ public class LapTimeProgressionViewModel : ObservableObject
         Track? selectedTrack = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
         // Use last selected track, or default to first track.
-        SelectedTrack = selectedTrack ?? Tracks[0];
+        SelectedTrack = selectedTrack ?? Tracks.FirstOrDefault();
     }
 
     private void SaveSelections()
