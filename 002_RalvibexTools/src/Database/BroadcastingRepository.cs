@@ -11,7 +11,7 @@ internal static class BroadcastingRepository
     internal static BroadcastLap AddBroadcastLap(BroadcastLap lap)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddBroadcastLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.BroadcastLaps.Add(lap);
         db.SaveChanges();
@@ -22,7 +22,7 @@ internal static class BroadcastingRepository
     internal static BroadcastSession AddBroadcastSession(BroadcastSession session)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddBroadcastSession));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.BroadcastSessions.Add(session);
         db.SaveChanges();
@@ -33,7 +33,7 @@ internal static class BroadcastingRepository
     internal static void DeleteBroadcastLap(int lapId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(DeleteBroadcastLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         BroadcastLap? lap = db.BroadcastLaps.FirstOrDefault(l => l.Id == lapId);
         if (lap is null) return;
@@ -45,7 +45,7 @@ internal static class BroadcastingRepository
     internal static void DeleteBroadcastSession(int sessionId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(DeleteBroadcastSession));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         BroadcastSession? session = db.BroadcastSessions.FirstOrDefault(s => s.Id == sessionId);
         if (session is null) return;
@@ -63,19 +63,22 @@ internal static class BroadcastingRepository
     internal static List<BroadcastLap> GetBroadcastLaps(int sessionId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetBroadcastLaps));
-        return RalvibexToolsDbContext.CreateContext().BroadcastLaps.Where(l => l.SessionId == sessionId).ToList();
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.BroadcastLaps.Where(l => l.SessionId == sessionId).ToList();
     }
 
     internal static BroadcastSession? GetBroadcastSession(int sessionId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetBroadcastSession));
-        return RalvibexToolsDbContext.CreateContext().BroadcastSessions.FirstOrDefault(s => s.Id == sessionId);
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.BroadcastSessions.FirstOrDefault(s => s.Id == sessionId);
     }
 
     internal static List<BroadcastSession> GetBroadcastSessions()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetBroadcastSessions));
-        return RalvibexToolsDbContext.CreateContext().BroadcastSessions.ToList().OrderByDescending(l => l.TimeStamp).ToList();
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.BroadcastSessions.ToList().OrderByDescending(l => l.TimeStamp).ToList();
     }
 
     internal static List<BroadcastSession> GetBroadcastSessionsWithoutStats()
@@ -83,7 +86,8 @@ internal static class BroadcastingRepository
         DatabaseLogWriter.LogDbOperation(nameof(GetBroadcastSessionsWithoutStats));
 
         // Retrieving broadcast sessions where any stat is empty (meaning session stats havent been computed yet)
-        return RalvibexToolsDbContext.CreateContext().BroadcastSessions
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.BroadcastSessions
 
                // Eagerly loads the Laps navigation property so that session.Laps
                // is populated without additional database queries
@@ -107,7 +111,7 @@ internal static class BroadcastingRepository
     internal static List<PlayerLapModel> GetPlayerBroadcastLaps(List<string> identifiers)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetPlayerBroadcastLaps));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         // SELECT s.TrackName, s.SessionType, l.TimeMs, l.DriverName, l.CarName, l.Id
         return db.BroadcastSessions.Join(db.BroadcastLaps, s => s.Id, l => l.SessionId, (s, l) => new { s, l }).Where(x => identifiers.Contains(x.l.DriverName.Trim())).Select(x => new PlayerLapModel
@@ -130,7 +134,7 @@ internal static class BroadcastingRepository
     internal static List<string> GetPlayerNamesExcept(List<string> playerIdentifiers)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetPlayerNamesExcept));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         // SELECT DISTINCT DriverName
         return db.BroadcastSessions.Join(db.BroadcastLaps, s => s.Id, l => l.SessionId, (s, l) => new { s, l }).Where(x => !playerIdentifiers.Contains(x.l.DriverName.Trim())).Select(x => x.l.DriverName).Distinct().OrderBy(n => n)
@@ -145,7 +149,7 @@ internal static class BroadcastingRepository
     internal static List<BroadcastSession> GetSessionsWithWrongName()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetSessionsWithWrongName));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         // Get all existing track names
         List<string> trackNames = db.Tracks.Select(t => t.Name).ToList();
@@ -157,7 +161,7 @@ internal static class BroadcastingRepository
     internal static void UpdateBroadcastingLap(BroadcastLap lap)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateBroadcastingLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.BroadcastLaps.Update(lap);
         db.SaveChanges();
@@ -166,7 +170,7 @@ internal static class BroadcastingRepository
     internal static void UpdateBroadcastingSession(BroadcastSession broadcastSession)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateBroadcastingSession));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.BroadcastSessions.Update(broadcastSession);
         db.SaveChanges();
