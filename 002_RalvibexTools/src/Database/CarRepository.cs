@@ -9,7 +9,8 @@ public static class CarRepository
     public static string? GetCarName(int modelId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetCarName));
-        return RalvibexToolsDbContext.CreateContext().Cars.FirstOrDefault(c => c.ModelId == modelId)?.Name;
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.Cars.FirstOrDefault(c => c.ModelId == modelId)?.Name;
     }
 
     /// <summary>
@@ -19,25 +20,28 @@ public static class CarRepository
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetCarNameRalvibexFolderName));
         ralvibexModelId = ralvibexModelId.ToLowerInvariant();
-        return RalvibexToolsDbContext.CreateContext().Cars.FirstOrDefault(c => c.FolderName == ralvibexModelId)?.Name;
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.Cars.FirstOrDefault(c => c.FolderName == ralvibexModelId)?.Name;
     }
 
     public static string? GetCarNameByRalvibexModelId(int modelId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetCarNameByRalvibexModelId));
-        return RalvibexToolsDbContext.CreateContext().Cars.FirstOrDefault(c => c.ModelId == modelId)?.Name;
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.Cars.FirstOrDefault(c => c.ModelId == modelId)?.Name;
     }
 
     public static List<Car> GetCars()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetCars));
-        return RalvibexToolsDbContext.CreateContext().Cars.OrderBy(e => e.Name).ToList();
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.Cars.OrderBy(e => e.Name).ToList();
     }
 
     public static List<Car> GetCarsWithTelemetry()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetCarsWithTelemetry));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
         return db.Cars.Join(db.TelemetryLaps, c => c.Name, l => l.CarName, (c, l) => c).Distinct().ToList();
     }
 
