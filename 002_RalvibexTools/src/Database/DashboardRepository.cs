@@ -11,7 +11,7 @@ namespace Ralvibex.Tools.Database
             DatabaseLogWriter.LogDbOperation(nameof(GetCarTimes));
             var db = RalvibexToolsDbContext.CreateContext();
 
-            if (!db.TelemetryLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
+            if (!db.TelemetryLaps.Any() && !db.BroadcastLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
 
             // Broadcasting comparison logic start
             var groupsBroadcasting = db.BroadcastLaps
@@ -86,7 +86,7 @@ namespace Ralvibex.Tools.Database
             DatabaseLogWriter.LogDbOperation(nameof(GetTrackTimes));
             var db = RalvibexToolsDbContext.CreateContext();
 
-            if (!db.TelemetryLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
+            if (!db.TelemetryLaps.Any() && !db.BroadcastLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
 
             // Broadcasting comparison logic start
             var groupsBroadcasting = db.BroadcastLaps

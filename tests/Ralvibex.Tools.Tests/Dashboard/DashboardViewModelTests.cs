@@ -43,6 +43,12 @@ public class DashboardViewModelTests
         // Broadcast laps add up to 398 s, telemetry laps to 297 s: the larger of the two stands.
         Assert.Equal((Car, 398000.0), dashboard.CarTimeDistributionViewModel.ChartData.Select(d => (d.Name, d.Time)).Single());
         Assert.Equal(("Monza", 398000.0), dashboard.TrackTimeDistributionViewModel.ChartData.Select(d => (d.Name, d.Time)).Single());
+
+        // broadcast laps count without any telemetry lap too
+        RalvibexToolsDbContext.CreateContext().TelemetryLaps.ExecuteDelete();
+        dashboard.Refresh();
+        Assert.Equal((Car, 398000.0), dashboard.CarTimeDistributionViewModel.ChartData.Select(d => (d.Name, d.Time)).Single());
+        Assert.Equal(("Monza", 398000.0), dashboard.TrackTimeDistributionViewModel.ChartData.Select(d => (d.Name, d.Time)).Single());
     }
 
     [Fact]
