@@ -34,7 +34,10 @@ namespace Ralvibex.Tools.Database
         public static void Init()
         {
             DatabaseLogWriter.LogDbOperation("Init");
-			new RalvibexToolsDbContext().Database.Migrate();
+			using (var context = new RalvibexToolsDbContext())
+			{
+				context.Database.Migrate();
+			}
 		}
 
         /// <summary>
