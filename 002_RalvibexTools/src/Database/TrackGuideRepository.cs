@@ -17,7 +17,7 @@ namespace Ralvibex.Tools.Database
                 CarId = carId
             };
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackGuides.Add(item);
             db.SaveChanges();
 
@@ -28,7 +28,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("AddTrackGuideCorners");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             foreach (var trackMarker in trackMarkers)
             {
                 db.TrackGuideCorners.Add(new TrackGuideCorner()
@@ -46,7 +46,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("AddTrackGuidCorner");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackGuideCorners.Add(trackGuideCorner);
             db.SaveChanges();
         }
@@ -55,7 +55,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("AddTrackMarker");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackMarkers.Add(trackMarker);
             db.SaveChanges();
         }
@@ -64,7 +64,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("DeleteTrackMarker");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackMarkers.Remove(trackMarker);
             db.SaveChanges();
         }
@@ -73,7 +73,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetTrackGuide");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             return db.TrackGuides
                 .Include(e => e.Corners)
@@ -84,7 +84,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetTrackMarkers");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             return db.TrackMarkers
                 .Where(e => e.TrackId == trackId)
@@ -95,7 +95,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("UpdateTrackGuideCorner");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackGuideCorners.Update(trackGuideCorner);
             db.SaveChanges();
         }
@@ -104,7 +104,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("UpdateTrackMarker");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
             db.TrackMarkers.Update(trackMarker);
             db.SaveChanges();
         }
