@@ -77,6 +77,8 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetLocationPointsForTrack");
 
+            ralvibexTrackId = ralvibexTrackId.ToLowerInvariant();
+
             var db = RalvibexToolsDbContext.CreateContext();
 
             var telemetryLap = db.Tracks.Join(db.TelemetryLaps.Include(l  => l.Frames),
