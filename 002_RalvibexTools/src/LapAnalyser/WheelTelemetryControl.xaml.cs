@@ -33,9 +33,9 @@ namespace Ralvibex.Tools.LapAnalyser
             DependencyProperty.Register(nameof(CoreTemperatureColour), typeof(string), typeof(WheelTelemetryControl),
                 new PropertyMetadata("Blue"));
 
-        private static float lastCoreTemperature = 0;
+        private float lastCoreTemperature = 0;
 
-        private static float lastBrakeTemperature = 0;
+        private float lastBrakeTemperature = 0;
 
         public WheelTelemetryControl()
         {
@@ -89,14 +89,14 @@ namespace Ralvibex.Tools.LapAnalyser
 
             if (newValue <= 0) // Probably brakes don't start at zero, but anyway
             {
-                if (lastBrakeTemperature > 0)
+                if (wheelTelemetryControl.lastBrakeTemperature > 0)
                 {
-                    newValue = lastBrakeTemperature;
+                    newValue = wheelTelemetryControl.lastBrakeTemperature;
                 }
             }
             else
             {
-                lastBrakeTemperature = newValue;
+                wheelTelemetryControl.lastBrakeTemperature = newValue;
             }
 
             if (newValue > 699) // Too hot
@@ -146,14 +146,14 @@ namespace Ralvibex.Tools.LapAnalyser
 
             if (newValue <= 0) // Probably tyres don't start at zero, but anyway
             {
-                if (lastCoreTemperature > 0)
+                if (wheelTelemetryControl.lastCoreTemperature > 0)
                 {
-                    newValue = lastCoreTemperature;
+                    newValue = wheelTelemetryControl.lastCoreTemperature;
                 }
             }
             else
             {
-                lastCoreTemperature = newValue;
+                wheelTelemetryControl.lastCoreTemperature = newValue;
             }
 
             if (newValue > 130) // Too hot, bad for tyres and could be fire risk
