@@ -23,6 +23,7 @@ public class ImportDialogViewModel : ObservableObject
     #region Fields
 
     bool didImport;
+    bool filesImported;
     bool isImporting;    
     readonly ImportDialog window;
 
@@ -58,7 +59,7 @@ public class ImportDialogViewModel : ObservableObject
 
     private bool CanExecuteClose() => !isImporting;
 
-    private bool CanExecuteImport() => !isImporting && ResultFiles.Any();
+    private bool CanExecuteImport() => !isImporting && !filesImported && ResultFiles.Any();
 
     private bool CanExecuteSelectFiles() => !isImporting;
 
@@ -87,6 +88,7 @@ public class ImportDialogViewModel : ObservableObject
         }
 
         didImport = true;
+        filesImported = true;
         isImporting = false;
         NotifyCanExecuteChanged();
     }
@@ -103,6 +105,7 @@ public class ImportDialogViewModel : ObservableObject
         if (openFileDialog.ShowDialog() == DialogResult.Cancel) return;
        
         ResultFiles.Clear();
+        filesImported = false;
 
         foreach (var path in openFileDialog.FileNames)
         {
