@@ -1,3 +1,4 @@
+using System.Text;
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Database;
 using Ralvibex.Tools.LapTimes.Broadcast;
@@ -33,6 +34,12 @@ public class BroadcastLapsTests
         Assert.Equal(new[] { true, true, true, true, false }, laps.Select(l => l.IsValid));
         Assert.Equal(new[] { 34, 34, 34, 30, 30 }, laps.Select(l => l.CarId));
         Assert.Equal(CarRepository.GetCarName(30), laps[^1].CarName);
+
+        // a session without a lap valid for best is imported too
+        var noValidLapFile = Path.Combine(Directory.CreateTempSubdirectory().FullName, "server_240317_R.json");
+        File.WriteAllText(noValidLapFile, File.ReadAllText(ServerResultFile).Replace("\"isValidForBest\": true", "\"isValidForBest\": false"), Encoding.Unicode);
+        var noValidLap = MultiplayerSessionImporter.Import(noValidLapFile);
+        Assert.Equal(("Success", 5, 5), (noValidLap.Status, noValidLap.LapCount, noValidLap.InvalidLapCount));
     }
 
     [Fact]

@@ -45,7 +45,7 @@ static class MultiplayerSessionImporter
 
             BroadcastSession broadcastSession = new BroadcastSession()
             {
-                AverageLapTime = result.Laps.Where(l => l.IsValidForBest).Average(l => l.LapTime).ToTimingString(),
+                AverageLapTime = result.Laps.Where(l => l.IsValidForBest).Select(l => l.LapTime).DefaultIfEmpty().Average().ToTimingString(),
                 BestLapTime = sessionResult.BestLapTime,
                 BestSector1 = sessionResult.BestSplits[0].ToTimingString(),
                 BestSector2 = sessionResult.BestSplits[1].ToTimingString(),
