@@ -90,6 +90,7 @@ public class LogViewerViewModel : ObservableObject
   TelemetryLogs = LogFileLoader.GetTelemetryLogs();
   DatabaseLogs = LogFileLoader.GetDatabaseLogs();
 
-  SelectedLogItem ??= ApplicationLogs[0];
+  if (ApplicationLogs.Count > 0)
+   SelectedLogItem ??= ApplicationLogs[0];
  }
 }
