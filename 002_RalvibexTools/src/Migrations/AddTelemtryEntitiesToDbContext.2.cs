@@ -33,15 +33,13 @@ namespace Ralvibex.Tools.Migrations
                 table: "TyreData",
                 newName: "TyreId");
 
-            migrationBuilder.RenameIndex(
+            migrationBuilder.DropIndex(
                 name: "IX_TyreData_TyreDataPressureId1",
-                table: "TyreData",
-                newName: "IX_TyreData_TyreId1");
+                table: "TyreData");
 
-            migrationBuilder.RenameIndex(
+            migrationBuilder.DropIndex(
                 name: "IX_TyreData_TyreDataPressureId",
-                table: "TyreData",
-                newName: "IX_TyreData_TyreId");
+                table: "TyreData");
 
             migrationBuilder.CreateTable(
                 name: "Tyre",
@@ -146,15 +144,15 @@ namespace Ralvibex.Tools.Migrations
                 table: "TyreData",
                 newName: "TyreDataPressureId");
 
-            migrationBuilder.RenameIndex(
-                name: "IX_TyreData_TyreId1",
+            migrationBuilder.CreateIndex(
+                name: "IX_TyreData_TyreDataPressureId1",
                 table: "TyreData",
-                newName: "IX_TyreData_TyreDataPressureId1");
+                column: "TyreDataPressureId1");
 
-            migrationBuilder.RenameIndex(
-                name: "IX_TyreData_TyreId",
+            migrationBuilder.CreateIndex(
+                name: "IX_TyreData_TyreDataPressureId",
                 table: "TyreData",
-                newName: "IX_TyreData_TyreDataPressureId");
+                column: "TyreDataPressureId");
 
             migrationBuilder.AddForeignKey(
                 name: "FK_TyreData_TyreDataPressure_TyreDataPressureId",
