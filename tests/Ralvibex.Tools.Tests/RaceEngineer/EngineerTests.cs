@@ -32,6 +32,16 @@ public class EngineerTests
         fuel.IsTimedRace = false;
         fuel.Laps = 20;
         Assert.Equal(("50", "53", ""), (fuel.MinimumFuel, fuel.SafeFuel, fuel.PitStopsRequiredMessage));
+
+        // exactly two full tanks of 120 l take one stop
+        fuel.Laps = 96;
+        Assert.EndsWith("at least 1 pit stop/s", fuel.PitStopsRequiredMessage);
+
+        // a timed race without a lap time has no laps to fuel
+        fuel.IsTimedRace = true;
+        fuel.AverageLapTimeMinutes = 0;
+        fuel.AverageLapTimeSeconds = 0;
+        Assert.Equal(("0", ""), (fuel.MinimumFuel, fuel.PitStopsRequiredMessage));
     }
 
     [Fact]

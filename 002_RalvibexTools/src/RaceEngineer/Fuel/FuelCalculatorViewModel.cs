@@ -153,7 +153,7 @@ namespace Ralvibex.Tools.RaceEngineer.Fuel
             if (fuelRequired > this.lapSelectionConfig!.Car.MaxFuel)
             {
                 //we're going to need to pitstop
-                var pitStopsRequired = Math.Floor(fuelRequired / this.lapSelectionConfig.Car.MaxFuel);
+                var pitStopsRequired = Math.Ceiling(fuelRequired / this.lapSelectionConfig.Car.MaxFuel) - 1;
 
                 this.PitStopsRequiredMessage = $"The race cannot be completed on a single tank of fuel in the selected car.  You will need to make at least {pitStopsRequired} pit stop/s";
             }
@@ -174,6 +174,11 @@ namespace Ralvibex.Tools.RaceEngineer.Fuel
             averageLapTime = averageLapTime.Add(TimeSpan.FromSeconds(this.AverageLapTimeSeconds));
 
             var avgLapMs = averageLapTime.TotalMilliseconds;
+
+            if (avgLapMs <= 0)
+            {
+                return 0;
+            }
 
             var raceDuration = TimeSpan.FromHours(this.DurationHours);
             raceDuration = raceDuration.Add(TimeSpan.FromMinutes(this.DurationMinutes));
