@@ -18,7 +18,7 @@ public partial class RecordingLog : UserControl
         if (eventArgs.ExtentHeightChange == 0)
         {
             autoScroll = ScrollViewer.VerticalOffset
-                <= ScrollViewer.ScrollableHeight;
+                >= ScrollViewer.ScrollableHeight;
         }
 
         if (autoScroll && eventArgs.ExtentHeightChange != 0)
