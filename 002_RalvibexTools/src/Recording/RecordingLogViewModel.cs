@@ -62,7 +62,12 @@ public class RecordingLogViewModel : ObservableObject
     private async void StartWatcher()
     {
         await LoadInitialLog();
-        fileSystemWatcher!.Filter = GetFilter();
+        if (fileSystemWatcher == null)
+        {
+            return;
+        }
+
+        fileSystemWatcher.Filter = GetFilter();
         fileSystemWatcher.NotifyFilter = NotifyFilters.LastWrite | NotifyFilters.CreationTime;
         fileSystemWatcher.Created += HandleLogChanged;
         fileSystemWatcher.Changed += HandleLogChanged;
