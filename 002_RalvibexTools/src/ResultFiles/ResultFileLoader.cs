@@ -94,7 +94,7 @@ internal static class ResultFileLoader {
         }
 
         // Sessions other than races compare best laps only.
-        return (leadingTiming.BestLap - followingTiming.BestLap).ToTimingString();
+        return (followingTiming.BestLap - leadingTiming.BestLap).ToTimingString();
     }
 
     private static SessionLeaderBoardLine ImportLeaderBoardLine(Ralvibex.Lib.Core.Models.RaceResult.RaceSession raceSession,

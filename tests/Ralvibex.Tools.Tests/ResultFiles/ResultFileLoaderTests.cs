@@ -1,3 +1,4 @@
+using System.Text;
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Lib.Core;
 using Ralvibex.Tools.Core.Enums;
@@ -43,5 +44,13 @@ public class ResultFileLoaderTests
         race.TrackName = "Kyalami";
         ResultTrackerRepository.UpdateSession(race);
         Assert.Equal("Kyalami", ResultTrackerRepository.GetSessions().Single(s => s.Id == race.Id).TrackName);
+
+        // outside a race the gap is the best lap's, behind the faster car
+        var results = Path.Combine(documents.Root, "Assetto Corsa Competizione", "Results");
+        var qualifyingFile = File.ReadAllText(Path.Combine(results, "240316_201500_R.json")).Replace("\"sessionType\": 10", "\"sessionType\": 4");
+        File.WriteAllText(Path.Combine(results, "240316_203000_Q.json"), qualifyingFile, Encoding.Unicode);
+        ResultFileLoader.SyncRecentResults();
+        var qualifying = ResultTrackerRepository.GetSessions().Single(s => s.SessionType == "Qualifying");
+        Assert.Equal(333d.ToTimingString(), ResultTrackerRepository.GetLeaderBoard(qualifying.Id)[1].GapToLeader);
     }
 }
