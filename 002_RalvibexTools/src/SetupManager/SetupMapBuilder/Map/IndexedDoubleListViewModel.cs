@@ -73,7 +73,7 @@ public class IndexedDoubleListViewModel : ObservableObject
             Values.Add(newValue);
         }
 
-        NewValue = (newValue + 0.2).ToString("f1", CultureInfo.InvariantCulture);
+        NewValue = (newValue + 0.2).ToString("f1", CultureInfo.CurrentCulture);
     }
     private void HandleClearValues()
     {
