@@ -17,6 +17,9 @@ namespace Ralvibex.Tools.TrackMaps
 
         private void HandleDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            if (e.OldValue is TrackMapViewModel oldViewModel)
+                oldViewModel.TrackChanged -= HandleTrackChanged;
+
             if (DataContext is not TrackMapViewModel viewModel)
                 return;
 
