@@ -239,14 +239,20 @@ namespace Ralvibex.Tools.TrackMaps
 
         private void HandleDeleteMarker()
         {
+            if (SelectedTrackMarker is null)
+                return;
+
             TrackMarkers.Remove(SelectedTrackMarker);
             TrackGuideRepository.DeleteTrackMarker(SelectedTrackMarker);
 
-            SelectedTrackMarker = null;
+            SetProperty(ref selectedTrackMarker, null, nameof(SelectedTrackMarker));
         }
 
         private void HandleEditMarker()
         {
+            if (SelectedTrackMarker is null)
+                return;
+
             var dialog = new EditTrackMarkerDialog();
             var viewModel = new EditTrackMarkerDialogViewModel();
 
@@ -393,6 +399,7 @@ namespace Ralvibex.Tools.TrackMaps
 
             if (trackGuide is null)
             {
+                SelectedTrackCorner = null;
                 NoGuideMessageVisibility = Visibility.Visible;
                 TrackGuideVisibility = Visibility.Hidden;
 
@@ -407,7 +414,7 @@ namespace Ralvibex.Tools.TrackMaps
                 TrackCorners.Add(corner);
             }
 
-            SelectedTrackCorner = TrackCorners[0];
+            SelectedTrackCorner = TrackCorners.FirstOrDefault();
         }
 
         private void LoadTrackMap()
