@@ -17,7 +17,7 @@ internal static class AutoUpdater
     internal static bool IsUpdateAvailable()
     {
         var processPath = GetUpdaterPath();
-        var process = Process.Start(processPath, "/justcheck");
+        using var process = Process.Start(processPath, "/justcheck");
 
         if (process == null)
         {
