@@ -433,7 +433,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
 
         var frames = TelemetryRepository.GetTelemetryFramesForLap(lap.Id);
 
-        if (frames != null && frames.Any() == false)
+        if (frames == null || frames.Any() == false)
         {
             return;
         }
@@ -575,7 +575,7 @@ public class TyrePressureCalculatorViewModel : ObservableObject
 
     private void SaveCurrentSettings()
     {
-        if (isLoadingSettings == true)
+        if (isLoadingSettings == true || selectedTrack == null || selectedCar == null)
         {
             return;
         }
