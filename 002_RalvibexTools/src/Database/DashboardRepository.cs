@@ -9,7 +9,7 @@ namespace Ralvibex.Tools.Database
         public static List<TimeDistributionModel> GetCarTimes(string driverName)
         {
             DatabaseLogWriter.LogDbOperation(nameof(GetCarTimes));
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             if (!db.TelemetryLaps.Any() && !db.BroadcastLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
 
@@ -46,7 +46,7 @@ namespace Ralvibex.Tools.Database
         public static List<FastestLapModel> GetFastestLaps(List<string> playerIdentifiers)
         {
             DatabaseLogWriter.LogDbOperation(nameof(GetFastestLaps));
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             if (!db.BroadcastLaps.Any()) { return Enumerable.Empty<FastestLapModel>().ToList(); }
 
@@ -84,7 +84,7 @@ namespace Ralvibex.Tools.Database
         public static List<TimeDistributionModel> GetTrackTimes(string driverName)
         {
             DatabaseLogWriter.LogDbOperation(nameof(GetTrackTimes));
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             if (!db.TelemetryLaps.Any() && !db.BroadcastLaps.Any()) { return Enumerable.Empty<TimeDistributionModel>().ToList(); }
 
@@ -129,7 +129,7 @@ namespace Ralvibex.Tools.Database
         public static List<LapTimeProgressionModel> GetLapTimeProgressionChartData(int trackId, int carId, bool includeInvalidLaps)
         {
             DatabaseLogWriter.LogDbOperation(nameof(GetLapTimeProgressionChartData));
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             var trackName = db.Tracks.Where(t => t.Id == trackId).Select(t => t.Name).FirstOrDefault();
             var carName = db.Cars.Where(c => c.Id == carId).Select(c => c.Name).FirstOrDefault();
@@ -154,7 +154,7 @@ namespace Ralvibex.Tools.Database
         public static List<RaceStatModel> GetRaceStats(List<string> playerIdentifiers)
         {
             DatabaseLogWriter.LogDbOperation(nameof(GetRaceStats));
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             if (!db.BroadcastLaps.Any()) { return Enumerable.Empty<RaceStatModel>().ToList(); }
 

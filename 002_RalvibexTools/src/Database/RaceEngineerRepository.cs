@@ -10,7 +10,7 @@ public static class RaceEngineerRepository
     public static TyrePressureCalculatorHistory AddTyrePressureCalculatorHistory(TyrePressureCalculatorHistory history)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddTyrePressureCalculatorHistory));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TyrePressureCalculatorHistory.Add(history);
         db.SaveChanges();
@@ -21,7 +21,7 @@ public static class RaceEngineerRepository
     public static TyreTuningCalculatorSettings AddTyreTuningCalculatorSettings(TyreTuningCalculatorSettings settings)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddTyreTuningCalculatorSettings));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TyreTuningCalculatorSettings.Add(settings);
         db.SaveChanges();
@@ -35,7 +35,8 @@ public static class RaceEngineerRepository
     public static int GetLapCount(string trackName, string carName, bool includeInvalidLaps)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetLapCount));
-        return RalvibexToolsDbContext.CreateContext().TelemetryLaps
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryLaps
             .Count(l => l.TrackName == trackName && l.CarName == carName && l.LapTimeMs > 0 && (includeInvalidLaps || !l.IsInvalid));
     }
 
@@ -45,7 +46,8 @@ public static class RaceEngineerRepository
     public static List<SetupAspect> GetSetupAdvisorData()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetSetupAdvisorData));
-        return RalvibexToolsDbContext.CreateContext().SetupAspects
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.SetupAspects
             .Include(a => a.SubAspects)
             .ThenInclude(s => s.Problems)
             .ThenInclude(p => p.Adjustments)
@@ -56,21 +58,23 @@ public static class RaceEngineerRepository
     public static TyrePressureCalculatorHistory? GetTyrePressureCalculatorHistory(int trackId, int carId, bool isWetSession)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetTyrePressureCalculatorHistory));
-        return RalvibexToolsDbContext.CreateContext().TyrePressureCalculatorHistory
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TyrePressureCalculatorHistory
             .FirstOrDefault(h => h.TrackId == trackId && h.CarId == carId && h.IsWetSession == isWetSession);
     }
 
     public static TyreTuningCalculatorSettings? GetTyreTuningCalculatorSettings(int trackId, int carId, bool isWetSession)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetTyreTuningCalculatorSettings));
-        return RalvibexToolsDbContext.CreateContext().TyreTuningCalculatorSettings
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TyreTuningCalculatorSettings
             .FirstOrDefault(s => s.TrackId == trackId && s.CarId == carId && s.IsWetSession == isWetSession);
     }
 
     public static void UpdateTyrePressureCalculatorHistory(TyrePressureCalculatorHistory history)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateTyrePressureCalculatorHistory));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TyrePressureCalculatorHistory.Update(history);
         db.SaveChanges();
@@ -79,7 +83,7 @@ public static class RaceEngineerRepository
     public static TyreTuningCalculatorSettings UpdateTyreTuningCalculatorSettings(TyreTuningCalculatorSettings settings)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateTyreTuningCalculatorSettings));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TyreTuningCalculatorSettings.Update(settings);
         db.SaveChanges();

@@ -9,7 +9,8 @@ public static class ResultTrackerRepository
     public static List<SessionLeaderBoardLine> GetLeaderBoard(int sessionId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetLeaderBoard));
-        return RalvibexToolsDbContext.CreateContext().SessionLeaderBoardLines
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.SessionLeaderBoardLines
             .Where(l => l.SessionId == sessionId)
             .OrderBy(l => l.Position)
             .ToList();
@@ -21,7 +22,8 @@ public static class ResultTrackerRepository
     public static List<SessionLap> GetLeaderBoardLaps(int sessionId, int carId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetLeaderBoardLaps));
-        return RalvibexToolsDbContext.CreateContext().SessionLaps
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.SessionLaps
             .Where(l => l.SessionId == sessionId && l.CarId == carId)
             .OrderBy(l => l.Id)
             .ToList();
@@ -30,7 +32,8 @@ public static class ResultTrackerRepository
     public static List<SessionLap> GetPlayerLaps(int sessionId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetPlayerLaps));
-        return RalvibexToolsDbContext.CreateContext().SessionLaps
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.SessionLaps
             .Where(l => l.SessionId == sessionId && l.IsPlayerLap)
             .OrderBy(l => l.Id)
             .ToList();
@@ -42,13 +45,14 @@ public static class ResultTrackerRepository
     public static List<Session> GetSessions()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetSessions));
-        return RalvibexToolsDbContext.CreateContext().Sessions.OrderByDescending(s => s.FileTimeStamp).ToList();
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.Sessions.OrderByDescending(s => s.FileTimeStamp).ToList();
     }
 
     public static void UpdateSession(Session session)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateSession));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.Sessions.Update(session);
         db.SaveChanges();

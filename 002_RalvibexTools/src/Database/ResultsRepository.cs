@@ -12,7 +12,7 @@ public static class ResultsRepository
     public static void AddSession(Session session)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddSession));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.Sessions.Add(session);
         db.SaveChanges();
@@ -21,7 +21,7 @@ public static class ResultsRepository
     public static void AddSessionLap(SessionLap lap)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddSessionLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.SessionLaps.Add(lap);
         db.SaveChanges();
@@ -30,7 +30,7 @@ public static class ResultsRepository
     public static void AddSessionLeaderBoardLine(SessionLeaderBoardLine line)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddSessionLeaderBoardLine));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.SessionLeaderBoardLines.Add(line);
         db.SaveChanges();
@@ -42,7 +42,7 @@ public static class ResultsRepository
     public static void AddSessionSyncLog(string fileName, DateTime fileTimeStamp)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddSessionSyncLog));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.SessionSyncLog.Add(new SessionSyncLog
         {
@@ -56,7 +56,8 @@ public static class ResultsRepository
     public static bool SessionSyncLogExists(string fileName, DateTime fileTimeStamp)
     {
         DatabaseLogWriter.LogDbOperation(nameof(SessionSyncLogExists));
-        return RalvibexToolsDbContext.CreateContext().SessionSyncLog
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.SessionSyncLog
             .Any(s => s.FileName == fileName && s.FileTimeStamp == fileTimeStamp);
     }
 

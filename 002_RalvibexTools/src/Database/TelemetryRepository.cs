@@ -9,7 +9,7 @@ public static class TelemetryRepository
     public static void AddTelemetryFrame(TelemetryFrame frame)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddTelemetryFrame));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TelemetryFrames.Add(frame);
         db.SaveChanges();
@@ -18,7 +18,7 @@ public static class TelemetryRepository
     public static TelemetryLap AddTelemetryLap(TelemetryLap lap)
     {
         DatabaseLogWriter.LogDbOperation(nameof(AddTelemetryLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TelemetryLaps.Add(lap);
         db.SaveChanges();
@@ -32,7 +32,7 @@ public static class TelemetryRepository
     public static void DeleteTelemetryLap(int lapId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(DeleteTelemetryLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         TelemetryLap? lap = db.TelemetryLaps.FirstOrDefault(l => l.Id == lapId);
         if (lap is null) return;
@@ -47,7 +47,8 @@ public static class TelemetryRepository
     public static List<TelemetryLap> GetIncompleteTelemetryLaps()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetIncompleteTelemetryLaps));
-        return RalvibexToolsDbContext.CreateContext().TelemetryLaps
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryLaps
             .Where(l => l.CarName == null || l.CarName == ""
                 || l.TrackName == null || l.TrackName == ""
                 || l.LapTimeMs <= 0
@@ -63,7 +64,8 @@ public static class TelemetryRepository
     public static List<TelemetryLap> GetTelemetryLaps()
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetTelemetryLaps));
-        return RalvibexToolsDbContext.CreateContext().TelemetryLaps.OrderByDescending(l => l.Timestamp).ToList();
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryLaps.OrderByDescending(l => l.Timestamp).ToList();
     }
 
     /// <summary>
@@ -81,7 +83,7 @@ public static class TelemetryRepository
     public static List<TelemetryLap> GetTelemetryLaps(int trackId, int carId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetTelemetryLaps));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         var trackName = db.Tracks.Where(t => t.Id == trackId).Select(t => t.Name).FirstOrDefault();
         var carName = db.Cars.Where(c => c.Id == carId).Select(c => c.Name).FirstOrDefault();
@@ -104,7 +106,8 @@ public static class TelemetryRepository
     public static List<TelemetryFrame> GetTelemetryFramesForLap(int lapId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(GetTelemetryFramesForLap));
-        return RalvibexToolsDbContext.CreateContext().TelemetryFrames
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryFrames
             .Where(f => f.LapId == lapId)
             .OrderBy(f => f.Id)
             .ToList();
@@ -113,13 +116,14 @@ public static class TelemetryRepository
     public static bool TelemetryLapHasValidFrames(int lapId)
     {
         DatabaseLogWriter.LogDbOperation(nameof(TelemetryLapHasValidFrames));
-        return RalvibexToolsDbContext.CreateContext().TelemetryFrames.Any(f => f.LapId == lapId && !f.IsInvalid);
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryFrames.Any(f => f.LapId == lapId && !f.IsInvalid);
     }
 
     public static void UpdateTelemetryLap(TelemetryLap lap)
     {
         DatabaseLogWriter.LogDbOperation(nameof(UpdateTelemetryLap));
-        var db = RalvibexToolsDbContext.CreateContext();
+        using var db = RalvibexToolsDbContext.CreateContext();
 
         db.TelemetryLaps.Update(lap);
         db.SaveChanges();
@@ -127,7 +131,8 @@ public static class TelemetryRepository
 
     private static List<TelemetryLap> GetRecentLaps(string trackName, string carName, bool includeInvalidLaps, int count)
     {
-        return RalvibexToolsDbContext.CreateContext().TelemetryLaps
+        using var db = RalvibexToolsDbContext.CreateContext();
+        return db.TelemetryLaps
             .Where(l => l.TrackName == trackName && l.CarName == carName && l.LapTimeMs > 0 && (includeInvalidLaps || !l.IsInvalid))
             .OrderByDescending(l => l.Timestamp)
             .Take(count)

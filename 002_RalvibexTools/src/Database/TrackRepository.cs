@@ -14,7 +14,7 @@ namespace Ralvibex.Tools.Database
 
             ralvibexTrackId = ralvibexTrackId.ToLowerInvariant();
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             return db.Tracks
                 .FirstOrDefault(c => c.RalvibexTrackId == ralvibexTrackId);
@@ -26,7 +26,7 @@ namespace Ralvibex.Tools.Database
 
             ralvibexTrackId = ralvibexTrackId.ToLowerInvariant();
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             return db.Tracks
                 .FirstOrDefault(c => c.RalvibexTrackId == ralvibexTrackId)?.Name;
@@ -36,7 +36,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetTrackNameFromLongName");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             var track = db.Tracks.FirstOrDefault(t => longName.Contains(t.Name));
 
@@ -50,7 +50,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetTracks");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             return db.Tracks.OrderBy(e => e.Name)
             .Include(e => e.TrackMarkers)
@@ -62,7 +62,7 @@ namespace Ralvibex.Tools.Database
         {
             DatabaseLogWriter.LogDbOperation("GetTracksWithTelemetry");
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             var tracks = db.Tracks.Join(
                     db.TelemetryLaps,
@@ -79,7 +79,7 @@ namespace Ralvibex.Tools.Database
 
             ralvibexTrackId = ralvibexTrackId.ToLowerInvariant();
 
-            var db = RalvibexToolsDbContext.CreateContext();
+            using var db = RalvibexToolsDbContext.CreateContext();
 
             var telemetryLap = db.Tracks.Join(db.TelemetryLaps.Include(l  => l.Frames),
                     t => t.Name,
