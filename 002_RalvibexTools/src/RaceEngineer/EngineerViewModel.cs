@@ -111,7 +111,7 @@ public class EngineerViewModel : ObservableObject
 
         var selectedCar = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
-        SelectedCar = selectedCar ?? Cars[0];
+        SelectedCar = selectedCar ?? Cars.FirstOrDefault();
     }
 
     private void LoadTracks()
@@ -133,7 +133,7 @@ public class EngineerViewModel : ObservableObject
 
         var selectedTrack = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
-        SelectedTrack = selectedTrack ?? Tracks[0];
+        SelectedTrack = selectedTrack ?? Tracks.FirstOrDefault();
     }
 
     private void SaveSelections()

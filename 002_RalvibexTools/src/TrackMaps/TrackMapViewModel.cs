@@ -388,7 +388,7 @@ namespace Ralvibex.Tools.TrackMaps
             var lastCarId = SettingsProvider.GetSettings().LastTrackGuideCarId;
             var lastCar = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
-            SelectedCar = lastCar ?? Cars[0];
+            SelectedCar = lastCar ?? Cars.FirstOrDefault();
         }
 
         private void LoadTrackGuide()
@@ -451,7 +451,7 @@ namespace Ralvibex.Tools.TrackMaps
             var lastTrackId = SettingsProvider.GetSettings().LastTrackGuideTrackId;
             var lastTrack = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
-            SelectedTrack = lastTrack ?? Tracks[0];
+            SelectedTrack = lastTrack ?? Tracks.FirstOrDefault();
         }
 
         private void NotifyTrackChanged()

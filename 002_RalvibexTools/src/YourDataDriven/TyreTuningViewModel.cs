@@ -93,7 +93,7 @@ public class TyreTuningViewModel : ObservableObject
 
         var matchingCar = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
-        SelectedCar = matchingCar ?? Cars[0];
+        SelectedCar = matchingCar ?? Cars.FirstOrDefault();
     }
 
     private void LoadLaps()
@@ -134,7 +134,7 @@ public class TyreTuningViewModel : ObservableObject
 
         var matchingTrack = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
-        SelectedTrack = matchingTrack ?? Tracks[0];
+        SelectedTrack = matchingTrack ?? Tracks.FirstOrDefault();
     }
 
     private void SaveSelections()

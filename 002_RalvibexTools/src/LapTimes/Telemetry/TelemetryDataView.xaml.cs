@@ -97,7 +97,7 @@ public class TelemetryDataViewViewModel : ObservableObject
 
         Car car = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
-        SelectedCar = car ?? Cars[0];
+        SelectedCar = car ?? Cars.FirstOrDefault();
     }
 
     public Car SelectedCar
@@ -140,7 +140,7 @@ public class TelemetryDataViewViewModel : ObservableObject
 
         Track track = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
-        SelectedTrack = track ?? Tracks[0];
+        SelectedTrack = track ?? Tracks.FirstOrDefault();
     }
 
 
