@@ -239,14 +239,20 @@ namespace Ralvibex.Tools.TrackMaps
 
         private void HandleDeleteMarker()
         {
+            if (SelectedTrackMarker is null)
+                return;
+
             TrackMarkers.Remove(SelectedTrackMarker);
             TrackGuideRepository.DeleteTrackMarker(SelectedTrackMarker);
 
-            SelectedTrackMarker = null;
+            SetProperty(ref selectedTrackMarker, null, nameof(SelectedTrackMarker));
         }
 
         private void HandleEditMarker()
         {
+            if (SelectedTrackMarker is null)
+                return;
+
             var dialog = new EditTrackMarkerDialog();
             var viewModel = new EditTrackMarkerDialogViewModel();
 
@@ -382,7 +388,7 @@ namespace Ralvibex.Tools.TrackMaps
             var lastCarId = SettingsProvider.GetSettings().LastTrackGuideCarId;
             var lastCar = Cars.FirstOrDefault(t => t.Id == lastCarId);
 
-            SelectedCar = lastCar ?? Cars[0];
+            SelectedCar = lastCar ?? Cars.FirstOrDefault();
         }
 
         private void LoadTrackGuide()
@@ -393,6 +399,7 @@ namespace Ralvibex.Tools.TrackMaps
 
             if (trackGuide is null)
             {
+                SelectedTrackCorner = null;
                 NoGuideMessageVisibility = Visibility.Visible;
                 TrackGuideVisibility = Visibility.Hidden;
 
@@ -407,7 +414,7 @@ namespace Ralvibex.Tools.TrackMaps
                 TrackCorners.Add(corner);
             }
 
-            SelectedTrackCorner = TrackCorners[0];
+            SelectedTrackCorner = TrackCorners.FirstOrDefault();
         }
 
         private void LoadTrackMap()
@@ -444,7 +451,7 @@ namespace Ralvibex.Tools.TrackMaps
             var lastTrackId = SettingsProvider.GetSettings().LastTrackGuideTrackId;
             var lastTrack = Tracks.FirstOrDefault(t => t.Id == lastTrackId);
 
-            SelectedTrack = lastTrack ?? Tracks[0];
+            SelectedTrack = lastTrack ?? Tracks.FirstOrDefault();
         }
 
         private void NotifyTrackChanged()
