@@ -26,9 +26,7 @@ internal static class AutoUpdater
 
         process.WaitForExit();
 
-        var hasExitedCleanly = process.ExitCode == 0 ? true : false;
-
-        return hasExitedCleanly;
+        return process.ExitCode == 0;
     }
 
     private static string GetUpdaterPath()
