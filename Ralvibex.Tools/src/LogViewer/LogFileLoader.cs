@@ -30,10 +30,10 @@ internal static class LogFileLoader
 
    if (segments.Length == 1)
    {
-    var exception = logEntries.LastOrDefault(e => e.LogLevel == ErrorLogLevel);
-    if (exception != null)
+    var lastErrorEntry = logEntries.LastOrDefault(e => e.LogLevel == ErrorLogLevel);
+    if (lastErrorEntry != null)
     {
-     exception.Exception += Environment.NewLine + segments[0];
+     lastErrorEntry.Exception += Environment.NewLine + segments[0];
     }
 
     continue;
@@ -74,9 +74,9 @@ internal static class LogFileLoader
 #pragma warning disable SA1201
  internal static List<LogViewerListItem> GetApplicationLogs()
  {
-  var alogs = GetLogs("log*.log", 4, LogType.Application);
+  var legacyLogs = GetLogs("log*.log", 4, LogType.Application);
   var logs = GetLogs("application*.log", 16, LogType.Application);
-  return alogs.Concat(logs).OrderByDescending(i => i.DisplayText).ToList();
+  return legacyLogs.Concat(logs).OrderByDescending(i => i.DisplayText).ToList();
  }
 
  internal static List<LogViewerListItem> GetBroadcastLogs()

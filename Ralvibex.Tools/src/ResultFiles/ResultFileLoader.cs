@@ -26,9 +26,9 @@ internal static class ResultFileLoader {
         var fileName = Path.GetFileName(sessionFilePath);
         // Last write time is part of the key, so a rewritten file is imported again as a new
         // session.
-        var createdDate = File.GetLastWriteTime(sessionFilePath);
+        var fileTimeStamp = File.GetLastWriteTime(sessionFilePath);
 
-        if (ResultsRepository.SessionSyncLogExists(fileName, createdDate)) {
+        if (ResultsRepository.SessionSyncLogExists(fileName, fileTimeStamp)) {
             LogWriter.LogDebug("Result file has already been imported");
             return;
         }
@@ -40,7 +40,7 @@ internal static class ResultFileLoader {
         // The session must be added first so its Id exists for the leaderboard lines and laps. The
         // sync log is written inside this call, so a failure while importing elements still leaves
         // the file marked as imported.
-        var dbSession = ImportSession(raceSession, fileName, createdDate);
+        var dbSession = ImportSession(raceSession, fileName, fileTimeStamp);
         ImportSessionElements(raceSession, dbSession, account);
 
         LogWriter.LogDebug($"Completed importing {sessionFilePath}");
@@ -102,7 +102,7 @@ internal static class ResultFileLoader {
         // Line 0 is treated as the leader, and snapshot order gives the position.
         var bestTimingLeaderBoardLine = raceSession.SnapShot.LeaderBoardLines[0];
         // For index 0 the line is compared with itself.
-        var followingLeaderBoardLine =
+        var carAheadLeaderBoardLine =
             index == 0 ? bestTimingLeaderBoardLine : raceSession.SnapShot.LeaderBoardLines[index - 1];
         var leaderBoardLine = raceSession.SnapShot.LeaderBoardLines[index];
 
@@ -118,7 +118,7 @@ internal static class ResultFileLoader {
             CarId = car.CarId,
             CarName = carName,
             DriverName = leaderBoardLine.CurrentDriver.FullName,
-            GapToCarAhead = GetGap(followingLeaderBoardLine, leaderBoardLine, dbSession),
+            GapToCarAhead = GetGap(carAheadLeaderBoardLine, leaderBoardLine, dbSession),
             GapToLeader = GetGap(bestTimingLeaderBoardLine, leaderBoardLine, dbSession),
             LapCount = leaderBoardLine.Timing.LapCount,
             Position = index + 1,
@@ -138,7 +138,7 @@ internal static class ResultFileLoader {
     }
 
     private static Session ImportSession(Ralvibex.Lib.Core.Models.RaceResult.RaceSession raceSession, string fileName,
-        DateTime createdDate) {
+        DateTime fileTimeStamp) {
         var sessionDefintion = raceSession.SessionDef;
         // The snapshot must contain a player line, because its car and timing fill the session.
         var playerLeaderBoardLine = raceSession.GetPlayerLeaderBoardLine();
@@ -151,7 +151,7 @@ internal static class ResultFileLoader {
             BestSector1 = playerLeaderBoardLine.Timing.BestSector1,
             BestSector2 = playerLeaderBoardLine.Timing.BestSector2,
             BestSector3 = playerLeaderBoardLine.Timing.BestSector3,
-            FileTimeStamp = createdDate,
+            FileTimeStamp = fileTimeStamp,
             FinishPosition = raceSession.GetPlayerFinishPosition(),
             InvalidLaps = raceSession.InvalidLaps,
             PlayerCar = carName,
@@ -165,7 +165,7 @@ internal static class ResultFileLoader {
         };
 
         ResultsRepository.AddSession(dbSession);
-        ResultsRepository.AddSessionSyncLog(fileName, createdDate);
+        ResultsRepository.AddSessionSyncLog(fileName, fileTimeStamp);
 
         return dbSession;
     }

@@ -82,7 +82,7 @@ public class ResultFileTrackerViewModel : ObservableObject
 
     internal void Activate()
     {
-        ShowCompatibilityPanelIfRalvibexNotInstalled();
+        ShowCompatibilityPanelIfNoSessionDriven();
 
         if (ShowRalvibexCompatibilityPanel)
         {
@@ -227,7 +227,7 @@ public class ResultFileTrackerViewModel : ObservableObject
         isMonitoringFiles = true;
     }
 
-    private void ShowCompatibilityPanelIfRalvibexNotInstalled()
+    private void ShowCompatibilityPanelIfNoSessionDriven()
     {
         bool hasDriven = RalvibexCompatibilityChecker.HasDrivenAtLeastOneSession();
         ShowRalvibexCompatibilityPanel = !hasDriven;

@@ -45,8 +45,8 @@ public class CustomLiveriesViewModel : ObservableObject
    };
    confirmDialog.DataContext = dialogViewModel;
 
-   var path = confirmDialog.ShowDialog();
-   if (path != true)
+   var result = confirmDialog.ShowDialog();
+   if (result != true)
    {
     return;
    }
@@ -90,11 +90,11 @@ public class CustomLiveriesViewModel : ObservableObject
     Name = customLivery.Name
    };
 
-   var car = cars.Where(c => c.CustomSkinName.Equals(customLivery.Name, StringComparison.InvariantCultureIgnoreCase))
+   var linkedCars = cars.Where(c => c.CustomSkinName.Equals(customLivery.Name, StringComparison.InvariantCultureIgnoreCase))
     .ToList();
-   if (car.Any())
+   if (linkedCars.Any())
    {
-    var carsNames = car.Select(c => Path.GetFileNameWithoutExtension(c.FilePath)).ToArray();
+    var carsNames = linkedCars.Select(c => Path.GetFileNameWithoutExtension(c.FilePath)).ToArray();
     customLiveryModel.CarNames = string.Join(",", carsNames);
    }
 
