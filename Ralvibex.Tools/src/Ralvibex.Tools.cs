@@ -149,9 +149,9 @@ public partial class App : System.Windows.Application
             var assemblyName = Assembly.GetExecutingAssembly().GetName();
             message = $"Unhandled exception in {assemblyName.Name} v{assemblyName.Version}";
         }
-        catch (Exception exception1)
+        catch (Exception handlerException)
         {
-            LogWriter.LogError(exception1, "Unexpected error in error handler.");
+            LogWriter.LogError(handlerException, "Unexpected error in error handler.");
         }
         finally
         {

@@ -42,7 +42,7 @@ namespace Ralvibex.Tools.Database
             db.SaveChanges();
         }
 
-        public static void AddTrackGuidCorner(TrackGuideCorner trackGuideCorner)
+        public static void AddTrackGuideCorner(TrackGuideCorner trackGuideCorner)
         {
             DatabaseLogWriter.LogDbOperation("AddTrackGuidCorner");
 

@@ -485,7 +485,7 @@ public class LapAnalyserViewModel : ObservableObject
 
     internal void Activate()
     {
-        ShowRalvibexCompatibilityPanelIdRalvibexNotInstalled();
+        ShowCompatibilityPanelIfRalvibexNotInstalled();
 
         if (!ShowLapAnalyser)
         {
@@ -594,13 +594,13 @@ public class LapAnalyserViewModel : ObservableObject
     {
         Tracks.Clear();
         IReadOnlyList<Track> tracks = TrackRepository.GetTracksWithTelemetry();
-        foreach (Track c in tracks)
+        foreach (Track track in tracks)
         {
-            Tracks.Add(c);
+            Tracks.Add(track);
         }
     }
 
-    private void ShowRalvibexCompatibilityPanelIdRalvibexNotInstalled()
+    private void ShowCompatibilityPanelIfRalvibexNotInstalled()
     {
         bool ralvibexInstalled = RalvibexCompatibilityChecker.IsRalvibexInstalled();
         ShowRalvibexCompatibilityPanel = !ralvibexInstalled;

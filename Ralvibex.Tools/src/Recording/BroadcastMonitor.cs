@@ -67,9 +67,9 @@ internal class BroadcastMonitor : IDisposable
         GC.SuppressFinalize(this);
     }
 
-    internal bool Start(bool isDiagnosticsModelEnabled)
+    internal bool Start(bool enableDiagnosticsMode)
     {
-        isDiagnosticsModeEnabled = isDiagnosticsModelEnabled;
+        isDiagnosticsModeEnabled = enableDiagnosticsMode;
         LogMessageAndSendNotification("Checking RALVIBEX Broadcast Settings...");
 
         if (!ValidateBroadcastSettings())

@@ -18,9 +18,9 @@ internal class TelemetryMonitor : IDisposable
 
     private readonly Subject<string> notificationsSubject = new();
 
-    private readonly CompositeDisposable subscriptionSync = new();
+    private readonly CompositeDisposable subscriptionSink = new();
 
-    private bool isDiagnosticsModelEnabled;
+    private bool isDiagnosticsModeEnabled;
 
     private RalvibexTelemetryConnection telemetryConnection;
     private RalvibexTelemetryEvent telemetryEvent;
@@ -38,23 +38,23 @@ internal class TelemetryMonitor : IDisposable
         GC.SuppressFinalize(this);
     }
 
-    internal void Start(bool isDiagnosticsModeEnabled)
+    internal void Start(bool enableDiagnosticsMode)
     {
-        isDiagnosticsModelEnabled = isDiagnosticsModeEnabled;
+        isDiagnosticsModeEnabled = enableDiagnosticsMode;
 
         LogMessageAndSendNotification("Connecting to RALVIBEX Telemetry Interface...");
 
         telemetryConnection = new RalvibexTelemetryConnection();
 
-        subscriptionSync.Add(
+        subscriptionSink.Add(
             telemetryConnection.NewEvent.Subscribe(OnNextNewEvent)
         );
 
-        subscriptionSync.Add(
+        subscriptionSink.Add(
             telemetryConnection.NewLap.Subscribe(OnNextNewLap)
         );
 
-        subscriptionSync.Add(
+        subscriptionSink.Add(
             telemetryConnection.Frames.Subscribe(OnNextFrame)
         );
 
@@ -71,7 +71,7 @@ internal class TelemetryMonitor : IDisposable
 
         telemetryConnection?.Dispose();
 
-        subscriptionSync.Dispose();
+        subscriptionSink.Dispose();
 
         LogMessageAndSendNotification("Running maintenance on telemetry data...");
 
@@ -91,7 +91,7 @@ internal class TelemetryMonitor : IDisposable
     {
         TelemetryLogWriter.LogTelemetryMessage(frame.ToString());
 
-        if (isDiagnosticsModelEnabled)
+        if (isDiagnosticsModeEnabled)
         {
             return;
         }
@@ -135,7 +135,7 @@ internal class TelemetryMonitor : IDisposable
 
     private void OnNextNewEvent(RalvibexTelemetryEvent newEvent)
     {
-        if (isDiagnosticsModelEnabled)
+        if (isDiagnosticsModeEnabled)
         {
             TelemetryLogWriter.LogTelemetryMessage(newEvent.ToString());
 
@@ -150,7 +150,7 @@ internal class TelemetryMonitor : IDisposable
 
     private void OnNextNewLap(RalvibexTelemetryLap newLap)
     {
-        if (isDiagnosticsModelEnabled)
+        if (isDiagnosticsModeEnabled)
         {
             TelemetryLogWriter.LogTelemetryMessage(newLap.ToString());
 

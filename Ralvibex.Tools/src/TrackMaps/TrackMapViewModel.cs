@@ -346,7 +346,7 @@ namespace Ralvibex.Tools.TrackMaps
                 {
                     corner.TrackGuideId = trackGuide.Id;
 
-                    TrackGuideRepository.AddTrackGuidCorner(corner);
+                    TrackGuideRepository.AddTrackGuideCorner(corner);
                 }
 
                 LoadTrackGuide();
@@ -481,9 +481,9 @@ namespace Ralvibex.Tools.TrackMaps
             if (trackMarkers?.Any() is not true)
                 return;
 
-            foreach (var track in trackMarkers)
+            foreach (var marker in trackMarkers)
             {
-                TrackMarkers.Add(track);
+                TrackMarkers.Add(marker);
             }
         }
     }

@@ -380,11 +380,11 @@ public class TyreOptimiserViewModel : ObservableObject
         this.selectedCar = selectedCar;
     }
 
-    private int GetBalanceState(double frontAverageTemperature)
+    private int GetBalanceState(double averageTemperature)
     {
-        if (frontAverageTemperature < TyreTempTarget - TyreTempVariance)
+        if (averageTemperature < TyreTempTarget - TyreTempVariance)
             return 1;
-        if (frontAverageTemperature > TyreTempTarget + TyreTempVariance)
+        if (averageTemperature > TyreTempTarget + TyreTempVariance)
             return 3;
         return 2;
     }

@@ -46,7 +46,7 @@ public class TrackGuideTests
         foreach (var importedCorner in export.Corners.Select(c => c.ToTrackGuideCorner()))
         {
             importedCorner.TrackGuideId = imported.Id;
-            TrackGuideRepository.AddTrackGuidCorner(importedCorner);
+            TrackGuideRepository.AddTrackGuideCorner(importedCorner);
         }
 
         guide = TrackGuideRepository.GetTrackGuide(Cota, Car);

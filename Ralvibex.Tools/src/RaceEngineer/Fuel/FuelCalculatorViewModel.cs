@@ -142,10 +142,10 @@ namespace Ralvibex.Tools.RaceEngineer.Fuel
         {
             var laps = this.GetActualLaps();
 
-            var extraLaps = laps + this.ExtraLaps;
+            var safeLaps = laps + this.ExtraLaps;
 
             var fuelRequired = Math.Ceiling(laps * this.AverageFuelPerLap);
-            var safeFuel = Math.Ceiling(extraLaps * this.AverageFuelPerLap);
+            var safeFuel = Math.Ceiling(safeLaps * this.AverageFuelPerLap);
 
             this.MinimumFuel = fuelRequired.ToString(CultureInfo.InvariantCulture);
             this.SafeFuel = safeFuel.ToString(CultureInfo.InvariantCulture);

@@ -257,9 +257,9 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         else
         {
             var indicator = pressureDifference < 0.0D ? "<" : ">";
-            var psi = pressureDifference < 0.0D ? "-" : "+";
+            var sign = pressureDifference < 0.0D ? "-" : "+";
 
-            RecommendationFrontLeft = $"{clicks} clicks {indicator} ({psi}{clicks / 10.0D})";
+            RecommendationFrontLeft = $"{clicks} clicks {indicator} ({sign}{clicks / 10.0D})";
         }
 
         pressureDifference = TargetHotPressureFrontRight - ActualHotPressureFrontRight;
@@ -272,9 +272,9 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         else
         {
             var indicator = pressureDifference < 0.0D ? "<" : ">";
-            var psi = pressureDifference < 0.0D ? "-" : "+";
+            var sign = pressureDifference < 0.0D ? "-" : "+";
 
-            RecommendationFrontRight = $"{clicks} clicks {indicator} ({psi}{clicks / 10.0D})";
+            RecommendationFrontRight = $"{clicks} clicks {indicator} ({sign}{clicks / 10.0D})";
         }
 
         pressureDifference = TargetHotPressureRearLeft - ActualHotPressureRearLeft;
@@ -287,9 +287,9 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         else
         {
             var indicator = pressureDifference < 0.0D ? "<" : ">";
-            var psi = pressureDifference < 0.0D ? "-" : "+";
+            var sign = pressureDifference < 0.0D ? "-" : "+";
 
-            RecommendationRearLeft = $"{clicks} clicks {indicator} ({psi}{clicks / 10.0D})";
+            RecommendationRearLeft = $"{clicks} clicks {indicator} ({sign}{clicks / 10.0D})";
         }
 
         pressureDifference = TargetHotPressureRearRight - ActualHotPressureRearRight;
@@ -302,9 +302,9 @@ public class TyrePressureCalculatorViewModel : ObservableObject
         else
         {
             var indicator = pressureDifference < 0.0D ? "<" : ">";
-            var psi = pressureDifference < 0.0D ? "-" : "+";
+            var sign = pressureDifference < 0.0D ? "-" : "+";
 
-            RecommendationRearRight = $"{clicks} clicks {indicator} ({psi}{clicks / 10.0D})";
+            RecommendationRearRight = $"{clicks} clicks {indicator} ({sign}{clicks / 10.0D})";
         }
     }
 

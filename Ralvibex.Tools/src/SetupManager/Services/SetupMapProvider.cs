@@ -20,7 +20,7 @@ internal static class SetupMapProvider
         return JsonConvert.DeserializeObject<SetupMap>(FileSystemProvider.ReadAllTextWithoutCaching(filePath), new JsonSerializerSettings() { ContractResolver = new CamelCasePropertyNamesContractResolver() });
     }
 
-    internal static SetupMap GetSetupMapByForVehicle(string vehicleIdentifier)
+    internal static SetupMap GetSetupMapForVehicle(string vehicleIdentifier)
     {
         var filePath = Path.Combine(PathProvider.SetupMapsFolderPath, vehicleIdentifier + ".json");
         return GetSetupMap(filePath);

@@ -42,7 +42,7 @@ public class SetupFileComparisonViewModel : ObservableRecipient, IRecipient<Sele
         {
             var selected = message.SetupFile.SetupFile;
             var compared = SetupFileProvider.GetSetupFile(message.VersionToCompare.FilePath);
-            var setupMap = SetupMapProvider.GetSetupMapByForVehicle(selected.VehicleIdentifier);
+            var setupMap = SetupMapProvider.GetSetupMapForVehicle(selected.VehicleIdentifier);
 
             var selectedAero = selected.AdvancedSetup.AeroBalance;
             var comparedAero = compared.AdvancedSetup.AeroBalance;

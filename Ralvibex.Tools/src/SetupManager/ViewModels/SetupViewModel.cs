@@ -47,7 +47,7 @@ public class SetupViewModel(string filePath) : ObservableObject
         try
         {
             var setupFile = SetupFileProvider.GetSetupFile(FilePath);
-            var setupMap = SetupMapProvider.GetSetupMapByForVehicle(setupFile.VehicleIdentifier);
+            var setupMap = SetupMapProvider.GetSetupMapForVehicle(setupFile.VehicleIdentifier);
             var alignment = setupFile.BasicSetup.Alignment;
             var tyrePressures = setupFile.BasicSetup.Tyres.TyrePressure;
             RearTyreViewModel[] tyres = [FrontLeft, FrontRight, RearLeft, RearRight];

@@ -19,7 +19,7 @@ namespace Ralvibex.Tools.TrackMaps.TrackMarkers
 
         public EditTrackMarkerDialogViewModel()
         {
-            SaveMarker = new RelayCommand(HandleSaveMarker, CanExecuteCreateMarker);
+            SaveMarker = new RelayCommand(HandleSaveMarker, CanExecuteSaveMarker);
         }
 
         public ICommand SaveMarker { get; }
@@ -78,7 +78,7 @@ namespace Ralvibex.Tools.TrackMaps.TrackMarkers
             }
         }
 
-        private bool CanExecuteCreateMarker()
+        private bool CanExecuteSaveMarker()
         {
             return string.IsNullOrWhiteSpace(Label) is false && string.IsNullOrWhiteSpace(Name) is false;
         }

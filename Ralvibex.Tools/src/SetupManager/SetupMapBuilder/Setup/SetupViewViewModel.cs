@@ -76,7 +76,7 @@ namespace Ralvibex.Tools.SetupManager.SetupMapBuilder.Setup
             {
                 SetupFile setupFile = SetupFileProvider.GetSetupFile(setupFilePath);
 
-                SetupMap setupMap = SetupMapProvider.GetSetupMapByForVehicle(setupFile.VehicleIdentifier);
+                SetupMap setupMap = SetupMapProvider.GetSetupMapForVehicle(setupFile.VehicleIdentifier);
 
                 AeroViewModel.Apply(setupFile, setupMap);
                 DampersViewModel.Apply(setupFile, setupMap);
