@@ -337,7 +337,7 @@ public static class LocalBroadcastController
         var trackInfo = new TrackInfo(
             trackDataUpdate.TrackId,
             trackDataUpdate.TrackName,
-            (int)trackDataUpdate.TrackMeters
+            trackDataUpdate.TrackMeters
         );
 
         trackSubject.OnNext(trackInfo);

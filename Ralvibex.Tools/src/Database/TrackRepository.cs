@@ -64,13 +64,11 @@ namespace Ralvibex.Tools.Database
 
             using var db = RalvibexToolsDbContext.CreateContext();
 
-            var tracks = db.Tracks.Join(
+            return db.Tracks.Join(
                     db.TelemetryLaps,
                     t => t.Name,
                     l => l.TrackName,
                     (t, l) => t).Distinct().ToList();
-
-            return tracks;
         }
 
         public static List<TrackLocationPoint> GetLocationPointsForTrack(string ralvibexTrackId)

@@ -440,10 +440,10 @@ public class TyrePressureCalculatorViewModel : ObservableObject
 
         var last = frames.Last();
 
-        TestRunHotPressuresFrontLeft = (double)Math.Round(last.TyrePressureFl, 1);
-        TestRunHotPressuresFrontRight = (double)Math.Round(last.TyrePressureFr, 1);
-        TestRunHotPressuresRearLeft = (double)Math.Round(last.TyrePressureRl, 1);
-        TestRunHotPressuresRearRight = (double)Math.Round(last.TyrePressureRr, 1);
+        TestRunHotPressuresFrontLeft = Math.Round(last.TyrePressureFl, 1);
+        TestRunHotPressuresFrontRight = Math.Round(last.TyrePressureFr, 1);
+        TestRunHotPressuresRearLeft = Math.Round(last.TyrePressureRl, 1);
+        TestRunHotPressuresRearRight = Math.Round(last.TyrePressureRr, 1);
     }
 
     internal void SetSelectedTrack(Track track)
@@ -630,10 +630,10 @@ public class TyrePressureCalculatorViewModel : ObservableObject
             return;
         }
 
-        AutoAdjustedScalingFactorFrontLeft = (double)Math.Round(TestRunHotPressuresFrontLeft / InitialColdSettingsFrontLeft, 2);
-        AutoAdjustedScalingFactorFrontRight = (double)Math.Round(TestRunHotPressuresFrontRight / InitialColdSettingsFrontRight, 2);
-        AutoAdjustedScalingFactorRearLeft = (double)Math.Round(TestRunHotPressuresRearLeft / InitialColdSettingsRearLeft, 2);
-        AutoAdjustedScalingFactorRearRight = (double)Math.Round(TestRunHotPressuresRearRight / InitialColdSettingsRearRight, 2);
+        AutoAdjustedScalingFactorFrontLeft = Math.Round(TestRunHotPressuresFrontLeft / InitialColdSettingsFrontLeft, 2);
+        AutoAdjustedScalingFactorFrontRight = Math.Round(TestRunHotPressuresFrontRight / InitialColdSettingsFrontRight, 2);
+        AutoAdjustedScalingFactorRearLeft = Math.Round(TestRunHotPressuresRearLeft / InitialColdSettingsRearLeft, 2);
+        AutoAdjustedScalingFactorRearRight = Math.Round(TestRunHotPressuresRearRight / InitialColdSettingsRearRight, 2);
     }
 
     private void UpdateInitialColdSettings()
@@ -643,10 +643,10 @@ public class TyrePressureCalculatorViewModel : ObservableObject
             return;
         }
 
-        InitialColdSettingsFrontLeft = (double)Math.Round(TargetHotPressureFrontLeft / InitialScalingFactorFrontLeft, 1);
-        InitialColdSettingsFrontRight = (double)Math.Round(TargetHotPressureFrontRight / InitialScalingFactorFrontRight, 1);
-        InitialColdSettingsRearLeft = (double)Math.Round(TargetHotPressureRearLeft / InitialScalingFactorRearLeft, 1);
-        InitialColdSettingsRearRight = (double)Math.Round(TargetHotPressureRearRight / InitialScalingFactorRearRight, 1);
+        InitialColdSettingsFrontLeft = Math.Round(TargetHotPressureFrontLeft / InitialScalingFactorFrontLeft, 1);
+        InitialColdSettingsFrontRight = Math.Round(TargetHotPressureFrontRight / InitialScalingFactorFrontRight, 1);
+        InitialColdSettingsRearLeft = Math.Round(TargetHotPressureRearLeft / InitialScalingFactorRearLeft, 1);
+        InitialColdSettingsRearRight = Math.Round(TargetHotPressureRearRight / InitialScalingFactorRearRight, 1);
     }
 
     private void UpdateSavedSettings(TyreTuningCalculatorSettings settings)
@@ -670,12 +670,12 @@ public class TyrePressureCalculatorViewModel : ObservableObject
             return;
         }
 
-        AmbientTemperatureAdjustment = (double)Math.Round(AmbientTemperatureAdjustmentFactor * -(AdjustedAmbientTemperature - TestRunAmbientTemperature), 2);
-        TrackTemperatureAdjustment = (double)Math.Round(TrackTemperatureAdjustmentFactor * -(AdjustedTrackTemperature - TestRunTrackTemperature), 2);
+        AmbientTemperatureAdjustment = Math.Round(AmbientTemperatureAdjustmentFactor * -(AdjustedAmbientTemperature - TestRunAmbientTemperature), 2);
+        TrackTemperatureAdjustment = Math.Round(TrackTemperatureAdjustmentFactor * -(AdjustedTrackTemperature - TestRunTrackTemperature), 2);
 
-        SuggestedColdPressuresFrontLeft = (double)Math.Round(TargetHotPressureFrontLeft / AutoAdjustedScalingFactorFrontLeft + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
-        SuggestedColdPressuresFrontRight = (double)Math.Round(TargetHotPressureFrontRight / AutoAdjustedScalingFactorFrontRight + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
-        SuggestedColdPressuresRearLeft = (double)Math.Round(TargetHotPressureRearLeft / AutoAdjustedScalingFactorRearLeft + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
-        SuggestedColdPressuresRearRight = (double)Math.Round(TargetHotPressureRearRight / AutoAdjustedScalingFactorRearRight + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
+        SuggestedColdPressuresFrontLeft = Math.Round(TargetHotPressureFrontLeft / AutoAdjustedScalingFactorFrontLeft + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
+        SuggestedColdPressuresFrontRight = Math.Round(TargetHotPressureFrontRight / AutoAdjustedScalingFactorFrontRight + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
+        SuggestedColdPressuresRearLeft = Math.Round(TargetHotPressureRearLeft / AutoAdjustedScalingFactorRearLeft + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
+        SuggestedColdPressuresRearRight = Math.Round(TargetHotPressureRearRight / AutoAdjustedScalingFactorRearRight + AmbientTemperatureAdjustment + TrackTemperatureAdjustment, 1);
     }
 }

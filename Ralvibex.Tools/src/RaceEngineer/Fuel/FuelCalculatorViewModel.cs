@@ -183,9 +183,7 @@ namespace Ralvibex.Tools.RaceEngineer.Fuel
             var raceDuration = TimeSpan.FromHours(this.DurationHours);
             raceDuration = raceDuration.Add(TimeSpan.FromMinutes(this.DurationMinutes));
 
-            var actualLaps = (int)Math.Ceiling(raceDuration.TotalMilliseconds / avgLapMs);
-
-            return actualLaps;
+            return (int)Math.Ceiling(raceDuration.TotalMilliseconds / avgLapMs);
         }
 
         private void HandlePropertyChanged(object? sender, PropertyChangedEventArgs eventArgs)
