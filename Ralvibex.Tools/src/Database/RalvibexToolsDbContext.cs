@@ -56,8 +56,8 @@ namespace Ralvibex.Tools.Database
 
 		protected override void OnModelCreating(ModelBuilder modelBuilder)
 		{
-			// Apply all entity type configurations in this assembly. They are listed: a scan of the assembly
-			// reads the constructors of every type, dialogs included, which the tests load without WPF.
+			// Apply all entity type configurations in this assembly. They are listed, as a scan of the assembly
+			// reads the constructors of every type in it, the WPF dialogs included.
 			modelBuilder.ApplyConfiguration(new BroadcastSessionConfiguration());
 			modelBuilder.ApplyConfiguration(new SetupAdjustmentConfiguration());
 			modelBuilder.ApplyConfiguration(new SetupAspectConfiguration());

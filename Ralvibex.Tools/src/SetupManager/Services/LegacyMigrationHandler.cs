@@ -41,7 +41,6 @@ internal static class LegacyMigrationHandler
         ImportLegacyVersions();
     }
 
-    // Apart from the checks above, which run without a window (and so where WPF cannot load).
     private static void ImportLegacyVersions()
     {
         // Ask user for import
