@@ -34,10 +34,8 @@ namespace Ralvibex.Tools.Database
         public static void Init()
         {
             DatabaseLogWriter.LogDbOperation("Init");
-			using (var context = new RalvibexToolsDbContext())
-			{
-				context.Database.Migrate();
-			}
+			using var context = new RalvibexToolsDbContext();
+			context.Database.Migrate();
 		}
 
         /// <summary>
