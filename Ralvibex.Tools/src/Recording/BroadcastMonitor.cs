@@ -123,6 +123,13 @@ internal class BroadcastMonitor : IDisposable
             return;
         }
 
+        // A lap completed before any session is captured has no session to be stored in, and one of
+        // a car not yet in the entry list has no car to be stored with.
+        if (broadcastSession is null || broadcastingEvent.CarData is null)
+        {
+            return;
+        }
+
         completedLaps[broadcastingEvent.CarId] = broadcastingEvent;
     }
 
