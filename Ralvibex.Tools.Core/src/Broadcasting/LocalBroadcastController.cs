@@ -198,8 +198,11 @@ public static class LocalBroadcastController
         currentEntryList = entryList;
     }
 
-    private static void OnNextLogMessage(string logMessage) =>
+    private static void OnNextLogMessage(string logMessage)
+    {
         BroadcastLogWriter.LogBroadcastMessage(logMessage);
+        logMessageSubject.OnNext(logMessage);
+    }
 
     private static void OnNextRealTimeCarUpdate(RealtimeCarUpdate realtimeCarUpdate)
     {

@@ -33,9 +33,11 @@ public class LocalBroadcastControllerTests : IDisposable
     {
         WriteSettings(port);
         using var game = BroadcastingServer.Start(port, "secret", "command");
+        var logMessage = Next(LocalBroadcastController.LogMessages);
         LocalBroadcastController.Start("Tests");
         try
         {
+            Assert.StartsWith("Registering as Tests", await logMessage);
             // The fourth car joins late: its car updates make the client ask for the entry list again.
             var entries = await Next(LocalBroadcastController.EntryList, list => list.Count == 4);
             Assert.Contains(entries, e => e.RaceNumber == 88 && e.CurrentDriver == "Sam Reed" && e.Drivers == "S. Reed");
