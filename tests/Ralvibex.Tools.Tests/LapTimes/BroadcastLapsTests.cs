@@ -1,6 +1,7 @@
 using System.Text;
 using Microsoft.EntityFrameworkCore;
 using Ralvibex.Tools.Database;
+using Ralvibex.Tools.Database.Entities;
 using Ralvibex.Tools.LapTimes.Broadcast;
 using Ralvibex.Tools.LapTimes.Import;
 
@@ -55,5 +56,9 @@ public class BroadcastLapsTests
         viewModel.DeleteLap.Execute(null);
 
         Assert.Equal(["01:47.650"], viewModel.PrimaryDriverLaps.Select(l => l.Time));
+
+        // a session without laps shows no driver of the session viewed before
+        viewModel.SelectedSession = BroadcastingRepository.AddBroadcastSession(new BroadcastSession { TrackName = "Monza", SessionType = "Race" });
+        Assert.Equal((null, 0, 0), (viewModel.PrimaryDriver, viewModel.PrimaryDriverLaps.Count, viewModel.SecondaryDriverLaps.Count));
     }
 }

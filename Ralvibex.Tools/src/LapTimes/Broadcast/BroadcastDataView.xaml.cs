@@ -213,7 +213,12 @@ public class BroadcastDataViewViewModel : ObservableObject
     {              
         Drivers.Clear();
 
-        if (!sessionLaps.Any()) return;
+        if (!sessionLaps.Any())
+        {
+            PrimaryDriver = null;
+            SecondaryDriver = null;
+            return;
+        }
 
         var drivers = sessionLaps
             .Select(l => new DriverListItem(l.CarId, l.DriverId, l.DriverName))
