@@ -11,19 +11,25 @@ using Ralvibex.Tools.Tests.Broadcasting;
 namespace Ralvibex.Tools.Tests.Recording;
 
 [Collection("Database")]
-public class BroadcastMonitorTests
+public class BroadcastMonitorTests : IDisposable
 {
-    [Fact]
-    public async Task RecordsTheSessionWithItsLaps_AndMaintenanceMarksTheBestOnes()
+    private readonly GameFolder.Copy documents = new(empty: true);
+    private readonly int port = LocalBroadcastControllerTests.FreePort();
+    private readonly RalvibexToolsDbContext db = RalvibexToolsDbContext.CreateContext();
+
+    public BroadcastMonitorTests()
     {
-        using var documents = new GameFolder.Copy(empty: true);
-        var port = LocalBroadcastControllerTests.FreePort();
         LocalBroadcastControllerTests.WriteSettings(port);
-        var db = RalvibexToolsDbContext.CreateContext();
         db.BroadcastLaps.ExecuteDelete();
         db.BroadcastSessions.ExecuteDelete();
         BroadcastLogWriter.Init();
+    }
 
+    public void Dispose() => documents.Dispose();
+
+    [Fact]
+    public async Task RecordsTheSessionWithItsLaps_AndMaintenanceMarksTheBestOnes()
+    {
         using (BroadcastingServer.Start(port, "secret", "command", 150))
         {
             var monitor = new BroadcastMonitor();
@@ -52,15 +58,8 @@ public class BroadcastMonitorTests
     [Fact]
     public async Task ALapWithNoSessionOrNoEntryYetIsSkipped_AndTheNextLapsAreStillStored()
     {
-        using var documents = new GameFolder.Copy(empty: true);
-        var port = LocalBroadcastControllerTests.FreePort();
-        LocalBroadcastControllerTests.WriteSettings(port);
-        var db = RalvibexToolsDbContext.CreateContext();
-        db.BroadcastLaps.ExecuteDelete();
-        db.BroadcastSessions.ExecuteDelete();
-        BroadcastLogWriter.Init();
-
-        // the game, sending its messages in order: car 0 completes a lap while the session is not yet running
+        // The game, sending its messages in order. Car 0 completes a lap before the session runs, and
+        // car 2 one while its entry has not come yet: neither is stored, and car 1's lap after them is.
         using var game = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
         var monitor = new BroadcastMonitor();
         Assert.True(monitor.Start(false));
@@ -69,18 +68,25 @@ public class BroadcastMonitorTests
         var (early, late) = (race.Cars[0], race.Cars[1]);
         early.LastLap = new StubLap(120_000, 0, 0, [40_000, 40_000, 40_000]);
         late.LastLap = new StubLap(110_000, 1, 0, [30_000, 40_000, 40_000]);
-        foreach (var message in new[]
-                 {
-                     GameMessages.RegistrationResult(1, true, false, ""), GameMessages.TrackData(1, race), GameMessages.EntryList(1, race.Cars),
-                     GameMessages.EntryListCar(early), GameMessages.EntryListCar(late),
-                     GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 0)), GameMessages.RealtimeCarUpdate(early, 0),
-                 }.Concat(Enumerable.Range(0, RaceSimulation.GreenFlagTick).Select(_ => { race.Advance(); return GameMessages.RealtimeUpdate(race); }))
-                 .Concat([
-                     GameMessages.RealtimeCarUpdate(early, 0),
-                     // nor one of a car whose entry has not come yet
-                     GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 2)), GameMessages.RealtimeCarUpdate(race.Cars[2], 0),
-                     GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 1)), GameMessages.RealtimeCarUpdate(late, 0),
-                 ]))
+        var messages = new List<byte[]>
+        {
+            GameMessages.RegistrationResult(1, true, false, ""), GameMessages.TrackData(1, race), GameMessages.EntryList(1, race.Cars),
+            GameMessages.EntryListCar(early), GameMessages.EntryListCar(late),
+            GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 0)), GameMessages.RealtimeCarUpdate(early, 0),
+        };
+        for (var tick = 0; tick < RaceSimulation.GreenFlagTick; tick++)
+        {
+            race.Advance();
+            messages.Add(GameMessages.RealtimeUpdate(race));
+        }
+
+        messages.AddRange(
+        [
+            GameMessages.RealtimeCarUpdate(early, 0),
+            GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 2)), GameMessages.RealtimeCarUpdate(race.Cars[2], 0),
+            GameMessages.Event(new StubEvent(RaceSimulation.LapCompleted, "Lap completed", 0, 1)), GameMessages.RealtimeCarUpdate(late, 0),
+        ]);
+        foreach (var message in messages)
         {
             await game.SendAsync(message, client);
         }
